@@ -1,0 +1,26 @@
+using System;
+using RATES;
+using Xunit;
+
+namespace Tests
+{
+    public class ClassControlTests
+    {
+        private const string Salt = "s@1tValue", Hash = "SHA1", Vector = "@1B2c3D4e5F6g7H8";
+
+        [Fact]
+        public void EncryptedText_DecryptsBackWithSamePhrase()
+        {
+            var cipher = ClassControl.EnClassed("سلام RATES", "phrase", Salt, Hash, 2, Vector, 256);
+            Assert.NotEqual("سلام RATES", cipher);
+            Assert.Equal("سلام RATES", ClassControl.DeClassed(cipher, "phrase", Salt, Hash, 2, Vector, 256));
+        }
+
+        [Fact]
+        public void WrongPhrase_Throws()
+        {
+            var cipher = ClassControl.EnClassed("secret text", "phrase", Salt, Hash, 2, Vector, 256);
+            Assert.ThrowsAny<Exception>(() => ClassControl.DeClassed(cipher, "other", Salt, Hash, 2, Vector, 256));
+        }
+    }
+}
