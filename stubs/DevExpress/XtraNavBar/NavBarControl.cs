@@ -1,0 +1,326 @@
+// Stand-in for the DevExpress suite type DevExpress.XtraNavBar.NavBarControl: lists its visible
+// groups as headers (a click expands or collapses one) and, below each expanded group, its
+// visible links as link labels (or the group's ControlContainer). Clicking an enabled link raises
+// its item's LinkClicked; a disabled link shows greyed and does nothing.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraNavBar.ViewInfo;
+
+namespace DevExpress.XtraNavBar
+{
+    public class NavBarControl : ScrollableControl, ISupportInitialize
+    {
+        private readonly List<Control> rows = new List<Control>();
+        private readonly ToolTip tips = new ToolTip();
+        private NavBarGroup activeGroup;
+        private int initLevel;
+        private bool rebuildPending;
+        private bool arranging;
+        private ImageList smallImages;
+
+        public NavBarControl()
+        {
+            SetStyle(ControlStyles.ResizeRedraw, true);
+            AutoScroll = true;
+            Appearance = new NavBarAppearances();
+            foreach (AppearanceObject appearance in new[] { Appearance.GroupHeader, Appearance.Hint, Appearance.Item })
+                appearance.Changed += (s, e) => RequestRebuild();
+            Groups = new GroupList(this);
+            Items = new ItemList(this);
+            OptionsNavPane = new NavPaneOptions();
+            tips.OwnerDraw = true;
+            tips.Popup += Tips_Popup;
+            tips.Draw += Tips_Draw;
+            BackColor = SystemColors.Window;
+        }
+
+        /// <summary>The group in front; setting it expands it.</summary>
+        public NavBarGroup ActiveGroup
+        {
+            get { return activeGroup; }
+            set
+            {
+                activeGroup = value;
+                if (value != null)
+                    value.Expanded = true;
+            }
+        }
+
+        public NavBarAppearances Appearance { get; }
+
+        public GroupList Groups { get; }
+
+        public ItemList Items { get; }
+
+        public NavPaneOptions OptionsNavPane { get; }
+
+        public SkinExplorerBarViewScrollStyle SkinExplorerBarViewScrollStyle { get; set; }
+
+        /// <summary>The images the items' SmallImageIndex refers to.</summary>
+        public ImageList SmallImages
+        {
+            get { return smallImages; }
+            set { smallImages = value; RequestRebuild(); }
+        }
+
+        public SkinExplorerBarViewInfoRegistrator View { get; set; }
+
+        public void BeginInit()
+        {
+            initLevel++;
+        }
+
+        public void EndInit()
+        {
+            if (initLevel > 0)
+                initLevel--;
+            RequestRebuild();
+        }
+
+        internal void RequestRebuild()
+        {
+            if (initLevel > 0 || rebuildPending)
+                return;
+            if (IsHandleCreated)
+            {
+                rebuildPending = true;
+                BeginInvoke((Action)Rebuild);
+            }
+            else
+                Rebuild();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Rebuild();
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            Arrange();
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            RequestRebuild();
+        }
+
+        /// <summary>Makes a header for every visible group and a link label for every visible link
+        /// of an expanded group (or shows its ControlContainer), then places them.</summary>
+        private void Rebuild()
+        {
+            rebuildPending = false;
+            if (IsDisposed)
+                return;
+            SuspendLayout();
+            foreach (Control row in rows)
+                if (!(row is NavBarGroupControlContainer))
+                    row.Dispose();
+            rows.Clear();
+            foreach (NavBarGroup group in Groups)
+            {
+                if (group.ControlContainer != null)
+                    group.ControlContainer.Visible = false;
+                if (!group.Visible)
+                    continue;
+                Label header = new Label();
+                header.Text = group.Caption;
+                header.Tag = group;
+                header.Font = Font;
+                header.BackColor = SystemColors.ControlLight;
+                header.Cursor = Cursors.Hand;
+                Appearance.GroupHeader.ApplyTo(header);
+                NavBarGroup clicked = group;
+                header.Click += (s, e) => clicked.Expanded = !clicked.Expanded;
+                tips.SetToolTip(header, group.Hint);
+                AddRow(header);
+                if (!group.Expanded)
+                    continue;
+                if (group.GroupStyle == NavBarGroupStyle.ControlContainer && group.ControlContainer != null)
+                {
+                    if (group.ControlContainer.Parent != this)
+                        Controls.Add(group.ControlContainer);
+                    group.ControlContainer.Visible = true;
+                    rows.Add(group.ControlContainer);
+                    continue;
+                }
+                foreach (NavBarItemLink link in group.ItemLinks)
+                {
+                    if (!link.Item.Visible)
+                        continue;
+                    LinkLabel label = new LinkLabel();
+                    label.Tag = link;
+                    label.Font = Font;
+                    label.Padding = new Padding(12, 0, 12, 0);
+                    Appearance.Item.ApplyTo(label);
+                    NavBarItemLink clickedLink = link;
+                    label.LinkClicked += (s, e) => clickedLink.Item.RaiseLinkClicked(clickedLink);
+                    UpdateLink(label);
+                    AddRow(label);
+                }
+            }
+            ResumeLayout();
+            Arrange();
+        }
+
+        private void AddRow(Control row)
+        {
+            row.TabStop = row is LinkLabel;
+            Controls.Add(row);
+            rows.Add(row);
+        }
+
+        private void UpdateLink(LinkLabel label)
+        {
+            NavBarItem item = ((NavBarItemLink)label.Tag).Item;
+            label.Text = item.Caption;
+            label.Enabled = item.Enabled;
+            tips.SetToolTip(label, item.Hint);
+            label.Image = smallImages != null && item.SmallImageIndex >= 0 && item.SmallImageIndex < smallImages.Images.Count
+                ? smallImages.Images[item.SmallImageIndex] : null;
+            label.ImageAlign = ContentAlignment.MiddleLeft;
+        }
+
+        /// <summary>Stacks the rows top to bottom, each as high as its text needs.</summary>
+        private void Arrange()
+        {
+            if (arranging)
+                return;
+            arranging = true;
+            int width = ClientSize.Width;
+            int y = AutoScrollPosition.Y;
+            foreach (Control row in rows)
+            {
+                int height;
+                NavBarGroupControlContainer container = row as NavBarGroupControlContainer;
+                if (container != null)
+                    height = ((NavBarGroup)FindGroup(container)).GroupClientHeight;
+                else
+                {
+                    AppearanceObject appearance = row is LinkLabel ? Appearance.Item : Appearance.GroupHeader;
+                    TextFormatFlags flags = appearance.TextOptions.FormatFlags;
+                    Size text = TextRenderer.MeasureText(row.Text, row.Font, new Size(Math.Max(1, width - row.Padding.Horizontal), 0), flags);
+                    height = Math.Max(text.Height, row.Font.Height) + 8;
+                }
+                row.SetBounds(0, y, width, height);
+                y += height;
+            }
+            AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
+            arranging = false;
+        }
+
+        private NavBarGroup FindGroup(NavBarGroupControlContainer container)
+        {
+            foreach (NavBarGroup group in Groups)
+                if (group.ControlContainer == container)
+                    return group;
+            return null;
+        }
+
+        private void Item_Changed(object sender, EventArgs e)
+        {
+            bool shown = false;
+            foreach (Control row in rows)
+            {
+                NavBarItemLink link = row.Tag as NavBarItemLink;
+                if (link != null && link.Item == sender)
+                {
+                    shown = true;
+                    UpdateLink((LinkLabel)row);
+                }
+            }
+            NavBarItem item = (NavBarItem)sender;
+            if (shown != item.Visible)
+                RequestRebuild();
+        }
+
+        private void Tips_Popup(object sender, PopupEventArgs e)
+        {
+            Font font = Appearance.Hint.Options.UseFont && Appearance.Hint.Font != null ? Appearance.Hint.Font : Font;
+            Size size = TextRenderer.MeasureText(tips.GetToolTip(e.AssociatedControl), font);
+            e.ToolTipSize = new Size(size.Width + 8, size.Height + 6);
+        }
+
+        private void Tips_Draw(object sender, DrawToolTipEventArgs e)
+        {
+            e.DrawBackground();
+            e.DrawBorder();
+            AppearanceObject hint = Appearance.Hint;
+            Font font = hint.Options.UseFont && hint.Font != null ? hint.Font : Font;
+            TextFormatFlags flags = hint.Options.UseTextOptions ? hint.TextOptions.FormatFlags : TextFormatFlags.VerticalCenter;
+            Color fore = hint.Options.UseForeColor ? hint.ForeColor : SystemColors.InfoText;
+            TextRenderer.DrawText(e.Graphics, e.ToolTipText, font, e.Bounds, fore, flags);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                tips.Dispose();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>The appearances of the nav bar's group headers, hints and links.</summary>
+        public class NavBarAppearances
+        {
+            public AppearanceObject GroupHeader { get; } = new AppearanceObject();
+
+            public AppearanceObject Hint { get; } = new AppearanceObject();
+
+            public AppearanceObject Item { get; } = new AppearanceObject();
+        }
+
+        public class NavPaneOptions
+        {
+            /// <summary>Kept; it is the width of the navigation-pane view, which the stand-in does not draw.</summary>
+            public int ExpandedWidth { get; set; }
+        }
+
+        /// <summary>The groups of a nav bar, top to bottom.</summary>
+        public class GroupList : List<NavBarGroup>
+        {
+            private readonly NavBarControl owner;
+
+            internal GroupList(NavBarControl owner)
+            {
+                this.owner = owner;
+            }
+
+            public new void AddRange(IEnumerable<NavBarGroup> groups)
+            {
+                foreach (NavBarGroup group in groups)
+                {
+                    group.Changed += (s, e) => owner.RequestRebuild();
+                    Add(group);
+                }
+                owner.RequestRebuild();
+            }
+        }
+
+        /// <summary>The items of a nav bar; its groups link them.</summary>
+        public class ItemList : List<NavBarItem>
+        {
+            private readonly NavBarControl owner;
+
+            internal ItemList(NavBarControl owner)
+            {
+                this.owner = owner;
+            }
+
+            public new void AddRange(IEnumerable<NavBarItem> items)
+            {
+                foreach (NavBarItem item in items)
+                {
+                    item.Changed += owner.Item_Changed;
+                    Add(item);
+                }
+            }
+        }
+    }
+}
