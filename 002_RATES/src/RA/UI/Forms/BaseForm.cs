@@ -17,7 +17,6 @@ namespace RA.UI.Forms
     {
         protected PanelControl pnlBase;
         WaitOverForm waitForm;
-        int waitCursorCount;
 
         public BaseForm()
         {
@@ -84,9 +83,12 @@ namespace RA.UI.Forms
             return Ask(question, MessageBoxButtons.YesNoCancel);
         }
 
+        /// <summary>
+        /// The wait form is hidden first, so it does not cover the question.
+        /// </summary>
         DialogResult Ask(string question, MessageBoxButtons buttons)
         {
-            StopWaitForm();
+            HideWaitForm();
             return MessageBox.Show(this, question, Caption, buttons, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
         }
@@ -97,6 +99,7 @@ namespace RA.UI.Forms
         /// </summary>
         public DialogResult EV_SendMessage(object sender, string message, MessageType type)
         {
+            HideWaitForm();
             return MessageBox.Show(this, message, Caption, MessageBoxButtons.OK,
                 type == MessageType.ERROR ? MessageBoxIcon.Error : MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
@@ -106,23 +109,14 @@ namespace RA.UI.Forms
 
         #region Wait
 
-        /// <summary>
-        /// Shows the wait cursor; calls nest, and the cursor goes when every StartWaitCu has had
-        /// its StopWaitCu.
-        /// </summary>
         public void StartWaitCu()
         {
-            waitCursorCount++;
             UseWaitCursor = true;
             Cursor.Current = Cursors.WaitCursor;
         }
 
         public void StopWaitCu()
         {
-            if (waitCursorCount > 0)
-                waitCursorCount--;
-            if (waitCursorCount > 0)
-                return;
             UseWaitCursor = false;
             Cursor.Current = Cursors.Default;
         }
@@ -145,9 +139,14 @@ namespace RA.UI.Forms
 
         public void StopWaitForm()
         {
+            HideWaitForm();
+            StopWaitCu();
+        }
+
+        void HideWaitForm()
+        {
             if (waitForm != null && !waitForm.IsDisposed)
                 waitForm.Stop();
-            StopWaitCu();
         }
 
         /// <summary>
