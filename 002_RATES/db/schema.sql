@@ -1,0 +1,112 @@
+-- RATES client database: the tables and columns the business classes read, and the rows a first
+-- start needs (one organisational unit, one user, the current financial year).
+
+create table t3 (                       -- organisational units
+  id        integer primary key,
+  code      varchar(20) not null unique,
+  name      varchar(200) not null,
+  is_setad  boolean not null default false  -- the university's headquarters
+);
+
+create table personnel (                -- users
+  id     integer primary key,
+  t3_id  integer not null references t3(id),
+  t1_id  integer not null default 0,    -- the user's own account code (T1), 0 when none
+  name   varchar(200) not null
+);
+
+create table user_access (              -- a user's menu access flags
+  personnel_id                 integer primary key references personnel(id),
+  acc_menu                     boolean not null default false,
+  org_menu                     boolean not null default false,
+  requests_menu                boolean not null default false,
+  stk_menu                     boolean not null default false,
+  acc_m_daftardari             boolean not null default false,
+  acc_m_hesabdari_kala_va_amval boolean not null default false,
+  acc_m_residegi               boolean not null default false,
+  nbg_crdt_rpts                boolean not null default false,
+  ni_crdt_rpt_t2s              boolean not null default false,
+  ni_crdt_rpt_credit_book      boolean not null default false
+);
+
+create table pma_denied (               -- controls (by English name) a user may not use
+  personnel_id  integer not null references personnel(id),
+  control_name  varchar(200) not null,
+  primary key (personnel_id, control_name)
+);
+
+create table financial_year (
+  year4       char(4) primary key,
+  active_no   smallint not null,        -- the year's number among the active years
+  is_current  boolean not null default false
+);
+
+create table t3_year (                  -- the financial years a unit works in
+  t3_id  integer not null references t3(id),
+  year4  char(4) not null references financial_year(year4),
+  primary key (t3_id, year4)
+);
+
+create table message_org (              -- messages to a unit
+  id       serial primary key,
+  year4    char(4) not null,
+  t3_id    integer not null references t3(id),
+  subject  varchar(200) not null,
+  text     text not null
+);
+
+create table contract (                 -- guarantees (contracts) and their due dates
+  id        serial primary key,
+  t3_id     integer not null references t3(id),
+  t1_id     integer not null,
+  title     varchar(200) not null,
+  due_date  date not null
+);
+
+create table ratesplus_settings (
+  personnel_id    integer primary key references personnel(id),
+  server_address  varchar(200)          -- host:port of the RatesPlus accounting API
+);
+
+create table detailed_account (         -- detailed accounts to transfer to RatesPlus
+  id              serial primary key,
+  t3_id           integer not null references t3(id),
+  rates_id        integer not null,
+  code            varchar(20) not null,
+  name            varchar(200) not null,
+  t3_code         varchar(20) not null,
+  level           integer not null,
+  type            integer not null,
+  fullcode        varchar(50) not null,
+  ten_digit_code  varchar(10) not null
+);
+
+create table stock (
+  id     serial primary key,
+  t3_id  integer not null references t3(id),
+  name   varchar(200) not null
+);
+
+create table report_builder (           -- queued asset reports
+  id            serial primary key,
+  t3_id         integer not null,
+  personnel_id  integer not null,
+  type          integer not null,       -- 1 AST_CardRPTBase, 2 AST_CardRPTBaseAmor
+  method_name   varchar(200) not null,
+  parameters    text not null,
+  hyper_link    text,
+  year          varchar(4) not null,
+  state         smallint not null,      -- ReportBuilder.StateRef
+  due_date      timestamp,
+  line_up       integer not null default 0,
+  text_error    text,
+  created       timestamp not null default now()
+);
+
+insert into t3 (id, code, name, is_setad) values (1, '001', 'ستاد', true);
+insert into personnel (id, t3_id, t1_id, name) values (1, 1, 0, 'مدير سيستم');
+insert into user_access values (1, true, true, true, true, true, true, true, true, true, true);
+-- The current Persian (solar hijri) year: it starts at Nowruz, taken here as 21 March.
+insert into financial_year (year4, active_no, is_current)
+  values ((extract(year from now() - interval '79 days')::int - 621)::text, 1, true);
+insert into t3_year (t3_id, year4) select 1, year4 from financial_year;
