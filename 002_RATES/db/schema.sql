@@ -87,6 +87,42 @@ create table stock (
   name   varchar(200) not null
 );
 
+create table acc_doc (                  -- accounting documents
+  id          bigserial primary key,
+  t3_id       integer not null references t3(id),
+  t3_id_org   integer not null,          -- the unit that first made it
+  year        integer not null,
+  state       smallint not null default 0,
+  doc_no      integer,
+  inverse_of  bigint references acc_doc(id),
+  created_by  integer not null
+);
+
+create table import_kind (              -- per receipt kind (RATES.BL.STK.ImportKind ids)
+  id                  smallint primary key,
+  repair_quan_export  boolean not null default false
+);
+
+create table goods_import (             -- goods receipts; stock_id is null while one waits
+  id            bigserial primary key,  -- (sent by another unit) to be saved into a stock
+  t3_id         integer not null references t3(id),
+  stock_id      integer references stock(id),
+  kind          smallint not null,
+  serial        integer not null,
+  year_no       smallint not null,      -- financial_year.active_no
+  state         smallint not null default 1,   -- 2 confirmed
+  acc_doc_id    bigint references acc_doc(id),
+  description   text,
+  created_by    integer
+);
+
+create table goods_export (             -- goods issues (slips) and the receipt they draw on
+  id          bigserial primary key,
+  t3_id       integer not null references t3(id),
+  import_id   bigint not null references goods_import(id),
+  acc_doc_id  bigint references acc_doc(id)
+);
+
 create table report_builder (           -- queued asset reports
   id            serial primary key,
   t3_id         integer not null,

@@ -19,6 +19,7 @@ using RATES.UI.Utils;
 using System.IO;
 using RATES.BL.STK;
 using Client = RATES.BL.Helper.SMFS.Client;
+using Enums = RATES.BL.Acc.Enums;
 
 namespace RATES.Forms
 {

@@ -7,7 +7,7 @@ using RA.DATA.Utils;
 using RA.UI.Controls;
 using RA.UI.Forms;
 using RATES.BL;
-using RATES.BL.Helper.SMFS;
+using Client = RATES.BL.Helper.SMFS.Client;
 using RATES.BL.STK;
 
 namespace RATES.Forms

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
-using RATES.BL.Helper.SMFS;
+using Client = RATES.BL.Helper.SMFS.Client;
 using RATES.BL.ORG.LogAndSetting;
 using RATES.BL.ORG;
 using RA.Connection;

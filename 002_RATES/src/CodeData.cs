@@ -1,5 +1,6 @@
-namespace RATES.DBData
+namespace RATES
 {
+    // In RATES rather than RATES.DBData: Utils.cs, which builds it, does not import RATES.DBData.
     /// <summary>A licence record: the machine's ids and name, the data server, the unit and the code.</summary>
     public class CodeData
     {

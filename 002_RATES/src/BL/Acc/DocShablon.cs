@@ -1,0 +1,7 @@
+namespace RATES.BL.Acc
+{
+    /// <summary>A template (shablon) of an accounting document, chosen in the template screens.</summary>
+    public class DocShablon
+    {
+    }
+}
