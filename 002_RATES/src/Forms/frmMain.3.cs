@@ -1,6 +1,6 @@
 using RA.UI.Controls;
 using RA.UI.Forms;
-using Client = RATES.BL.Helper.SMFS.Client;
+using RATES.BL.Helper;
 using RATES.BL.Interfaces.STK;
 using RATES.BL.Org;
 using RATES.BL.STK;

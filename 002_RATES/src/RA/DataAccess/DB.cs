@@ -50,10 +50,15 @@ namespace RA.DataAccess
                 return cmd.ExecuteNonQuery();
         }
 
-        /// <summary>The server's host name as the server reports it, and its clock.</summary>
+        /// <summary>
+        /// The server as the client names it, with the address the server reports for the
+        /// connection ("localhost (127.0.0.1)"), and the server's clock.
+        /// </summary>
         public static object[] ServerInfo()
         {
-            return Rows("select coalesce(inet_server_addr()::text, @h), now()::timestamp", "h", new NpgsqlConnectionStringBuilder(ConnectionSettings.ConnectionString).Host)[0];
+            string host = new NpgsqlConnectionStringBuilder(ConnectionSettings.ConnectionString).Host;
+            var r = Rows("select host(inet_server_addr()), now()::timestamp")[0];
+            return new object[] { r[0] == null ? host : host + " (" + r[0] + ")", r[1] };
         }
 
         private static NpgsqlConnection Open()
