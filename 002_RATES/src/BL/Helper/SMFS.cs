@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using RA.DATA.Types;
 using RA.DataAccess;
 using RATES.BL.ORG;
 
@@ -34,6 +35,9 @@ namespace RATES.BL.Helper
             object[] info = DB.ServerInfo();
             return new DALServerData((string)info[0], (DateTime)info[1]);
         }
+
+        /// <summary>The database server's clock, now.</summary>
+        public static HSDate APSServerDate => new HSDate(GetDALServerData().Date);
 
         public class DALServerData
         {

@@ -1,10 +1,11 @@
+using RA.DATA.Interfaces;
 using RA.DataAccess;
 using RATES.BL.Helper;
 
 namespace RATES.BL.ORG
 {
     /// <summary>A user of the client: the unit (T3) they belong to and their own account (T1).</summary>
-    public class Personnel
+    public class Personnel : IBaseObject
     {
         public int Id { get; private set; }
         public int T3Id { get; private set; }
