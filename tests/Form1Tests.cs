@@ -6,10 +6,7 @@ namespace Tests
     /// <summary>R11: Form1.GetFromXML turns an XML list of STKUSER into objects.</summary>
     public class Form1Tests
     {
-        // Fails today: RA's XMLHelper.DeserializeObjectList (branch ra) reads a list only under the
-        // root <ArrayOfSTKUSER>, and the project's sample has <ALLSTKUSERS>. Unskip once it reads
-        // the list's elements under any root.
-        [Fact(Skip = "RA XMLHelper reads a list only under <ArrayOfSTKUSER>; the sample's root is <ALLSTKUSERS>")]
+        [Fact]
         public void GetFromXML_ReadsTheThreeUsers()
         {
             var s = "<ALLSTKUSERS><STKUSER><PId>63</PId><FN>کاربر مدير سيستم</FN></STKUSER><STKUSER><PId>2924</PId><FN>کاربر نمونه يک</FN></STKUSER><STKUSER><PId>37857</PId><FN>کاربر نمونه دو</FN></STKUSER></ALLSTKUSERS>";
