@@ -6,6 +6,7 @@ namespace RA.BL.Helper { }
 namespace RA.DATA.SMFS { }
 namespace RA.DATA.SMFS.Framework { }
 namespace RA.DATA.SMFS.Framework.Services { }
+namespace RA.IO.Interfaces { }
 namespace RATES.BL.Acc.Helper { }
 namespace RATES.BL.AccUse { }
 namespace RATES.BL.AccUse.OA { }
