@@ -21,7 +21,7 @@ namespace DevExpress.XtraEditors
             ApplyStyle();
         }
 
-        public new AppearanceObject Appearance { get; }
+        public AppearanceObject Appearance { get; }
 
         public UserLookAndFeel LookAndFeel { get; }
 

@@ -158,7 +158,6 @@ namespace DevExpress.XtraNavBar
                     LinkLabel label = new LinkLabel();
                     label.Tag = link;
                     label.Font = Font;
-                    label.Padding = new Padding(12, 0, 12, 0);
                     Appearance.Item.ApplyTo(label);
                     NavBarItemLink clickedLink = link;
                     label.LinkClicked += (s, e) => clickedLink.Item.RaiseLinkClicked(clickedLink);
@@ -206,14 +205,20 @@ namespace DevExpress.XtraNavBar
                 {
                     AppearanceObject appearance = row is LinkLabel ? Appearance.Item : Appearance.GroupHeader;
                     TextFormatFlags flags = appearance.TextOptions.FormatFlags;
-                    Size text = TextRenderer.MeasureText(row.Text, row.Font, new Size(Math.Max(1, width - row.Padding.Horizontal), 0), flags);
+                    Size text = TextRenderer.MeasureText(row.Text, row.Font, new Size(Math.Max(1, width - 2 * Indent(row)), 0), flags);
                     height = Math.Max(text.Height, row.Font.Height) + 8;
                 }
-                row.SetBounds(0, y, width, height);
+                row.SetBounds(Indent(row), y, width - 2 * Indent(row), height);
                 y += height;
             }
             AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
             arranging = false;
+        }
+
+        /// <summary>Links sit indented below their group's header.</summary>
+        private static int Indent(Control row)
+        {
+            return row is LinkLabel ? 12 : 0;
         }
 
         private NavBarGroup FindGroup(NavBarGroupControlContainer container)

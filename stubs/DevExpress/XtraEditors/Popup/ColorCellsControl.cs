@@ -45,7 +45,7 @@ namespace DevExpress.XtraEditors.Popup
             base.OnMouseClick(e);
             int i = CellAt(e.Location);
             if (i >= 0)
-                Enter(cells[i]);
+                EnterCell(cells[i]);
         }
 
         protected override void OnMouseDoubleClick(MouseEventArgs e)
@@ -58,11 +58,11 @@ namespace DevExpress.XtraEditors.Popup
             {
                 dialog.Color = cells[i];
                 if (dialog.ShowDialog(this) == DialogResult.OK)
-                    Enter(dialog.Color);
+                    EnterCell(dialog.Color);
             }
         }
 
-        private void Enter(Color color)
+        private void EnterCell(Color color)
         {
             EnterColor?.Invoke(this, new EnterColorEventArgs(color));
             if (owner != null)
