@@ -17,5 +17,11 @@ namespace RATES.BL.Helper
         {
             activator = activatorMethod;
         }
+
+        /// <summary>Shows the control in the main window's workspace; the main window, or null when none registered.</summary>
+        public static Form ShowInMainForm(BaseControl control)
+        {
+            return activator == null ? null : activator(control);
+        }
     }
 }

@@ -22,6 +22,7 @@ namespace RA.UI.Controls
 
         protected PanelControl pnlBase;
         protected ImageList imgListBase;
+        Label lblCaption;
         IContainer baseComponents;
         string lableText;
         BorderStyles border;
@@ -39,6 +40,9 @@ namespace RA.UI.Controls
             pnlBase.Name = "pnlBase";
             pnlBase.Dock = DockStyle.Bottom;
             Controls.Add(pnlBase);
+            lblCaption = new Label { Name = "lblCaption", Dock = DockStyle.Top, Height = 28, Visible = false, RightToLeft = RightToLeft.Yes,
+                TextAlign = System.Drawing.ContentAlignment.MiddleRight, Font = new System.Drawing.Font(Font, System.Drawing.FontStyle.Bold) };
+            Controls.Add(lblCaption);
         }
 
         public AppearanceObject Appearance { get; private set; }
@@ -57,7 +61,7 @@ namespace RA.UI.Controls
         }
 
         /// <summary>
-        /// The window's label; the host lists the window under it.
+        /// The window's label; the host lists the window under it, and the window shows it at its top.
         /// </summary>
         public string LableText
         {
@@ -70,6 +74,8 @@ namespace RA.UI.Controls
                 if (lableText == value)
                     return;
                 lableText = value;
+                lblCaption.Text = value;
+                lblCaption.Visible = !string.IsNullOrEmpty(value);
                 EV_LableChagedReporter?.Invoke(this, EventArgs.Empty);
             }
         }
