@@ -21,6 +21,15 @@ namespace RATES.BL.ORG
             return One(DB.Rows("select id, code, name, is_setad from t3 where id=@id", "id", id));
         }
 
+        /// <summary>Every unit, by code.</summary>
+        public static System.Collections.Generic.List<T3> LoadAll()
+        {
+            var list = new System.Collections.Generic.List<T3>();
+            foreach (var r in DB.Rows("select id, code, name, is_setad from t3 order by code"))
+                list.Add(One(new System.Collections.Generic.List<object[]> { r }));
+            return list;
+        }
+
         private static T3 One(System.Collections.Generic.List<object[]> rows)
         {
             if (rows.Count == 0) return null;
