@@ -98,6 +98,16 @@ create table acc_doc (                  -- accounting documents
   created_by  integer not null
 );
 
+create table acc_doc_row (              -- the rows of an accounting document
+  id      bigserial primary key,
+  doc_id  bigint not null references acc_doc(id)
+);
+
+create table doc_shablon (              -- templates of accounting documents
+  id    serial primary key,
+  name  varchar(200) not null
+);
+
 create table import_kind (              -- per receipt kind (RATES.BL.STK.ImportKind ids)
   id                  smallint primary key,
   repair_quan_export  boolean not null default false
