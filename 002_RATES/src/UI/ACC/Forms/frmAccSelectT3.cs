@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using RA.UI.Forms;
+using RATES.BL.ORG;
+
+namespace RATES.UI.ACC.Forms
+{
+    /// <summary>Lists the units for the headquarters to pick one, for the kind of list it is opened for; it shows without blocking its owner.</summary>
+    public class frmAccSelectT3 : SelectForm
+    {
+        /// <summary>The lists a unit is picked for.</summary>
+        public enum selectType
+        {
+            ImportExportList
+        }
+
+        public frmAccSelectT3(Form owner, selectType type)
+            : base("ليست رسيد/حواله واحدها")
+        {
+            Owner = owner;
+            Type = type;
+            SetItems(T3.LoadAll(), t => t.Code + " - " + t.Name);
+            // Shown modeless, a button's DialogResult does not close the form by itself.
+            btnOK.Click += (s, e) => Close();
+            btnCancel.Click += (s, e) => Close();
+            lstItems.DoubleClick += (s, e) => { if (DialogResult == DialogResult.OK) Close(); };
+        }
+
+        public selectType Type { get; }
+    }
+}
