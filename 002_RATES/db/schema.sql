@@ -12,7 +12,8 @@ create table personnel (                -- users
   id     integer primary key,
   t3_id  integer not null references t3(id),
   t1_id  integer not null default 0,    -- the user's own account code (T1), 0 when none
-  name   varchar(200) not null
+  name   varchar(200) not null,
+  password  char(64) not null default ''   -- sha256 of the login password, in hex
 );
 
 create table user_access (              -- a user's menu access flags
@@ -150,7 +151,8 @@ create table report_builder (           -- queued asset reports
 );
 
 insert into t3 (id, code, name, is_setad) values (1, '001', 'ستاد', true);
-insert into personnel (id, t3_id, t1_id, name) values (1, 1, 0, 'مدير سيستم');
+insert into personnel (id, t3_id, t1_id, name, password)
+  values (1, 1, 0, 'مدير سيستم', encode(sha256(convert_to('1234', 'UTF8')), 'hex'));
 insert into user_access values (1, true, true, true, true, true, true, true, true, true, true);
 -- The current Persian (solar hijri) year: it starts at Nowruz, taken here as 21 March.
 insert into financial_year (year4, active_no, is_current)

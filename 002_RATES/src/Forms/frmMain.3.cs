@@ -270,7 +270,6 @@ namespace RATES.Forms
             ListOfOpenShoblons().Add(w);
             return w;
         }
-        List<UC_ACC_ShablonEditor> listOfOpenShoblons;
         public List<UC_ACC_ShablonEditor> ListOfOpenShoblons()
         {
             if (listOfOpenShoblons == null) listOfOpenShoblons = new List<UC_ACC_ShablonEditor>();
@@ -303,7 +302,6 @@ namespace RATES.Forms
             ListOfOpenUseShablon().Add(w);
             return w;
         }
-        List<UC_ACC_UseShablon> listOfOpenUseShablon;
         public List<UC_ACC_UseShablon> ListOfOpenUseShablon()
         {
             if (listOfOpenUseShablon == null) listOfOpenUseShablon = new List<UC_ACC_UseShablon>();
@@ -392,7 +390,6 @@ namespace RATES.Forms
             ListOfOpenDocCreator().Add(w);
             return w;
         }
-        List<UC_ACC_DocCreator> listOfOpenDocCreator;
         public List<UC_ACC_DocCreator> ListOfOpenDocCreator()
         {
             if (listOfOpenDocCreator == null) listOfOpenDocCreator = new List<UC_ACC_DocCreator>();

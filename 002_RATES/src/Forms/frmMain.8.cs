@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using RA.DATA.Utils;
 using DevExpress.XtraNavBar;
-using RA.UI.Controls.BaseControl;
+using static RA.UI.Controls.BaseControl;
 using RA.UI.Forms;
 using DevExpress.Data.Helpers;
 using RA.DATA.Interfaces;
@@ -344,7 +344,7 @@ namespace RATES.Forms
             {
                 // Extra document information is refused for fiscal years before 1394. From 1394
                 // on, it opens the saved-document list under the ni_ACC_SavedDocs link.
-                if (SMFS.Client.CurrenClientYear4Char < 1394)
+                if (SMFS.Client.CurrenClientYear < 1394)
                     base.CallSendError("امکان ثبت اطلاعات تکميلي براي اسناد در اين سال مالي وجود ندارد");
                 else
                     this.DoOnControlClick(ni_ACC_SavedDocs, ACC_ShowAllDocList);

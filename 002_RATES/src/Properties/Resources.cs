@@ -1,8 +1,9 @@
 namespace RATES.Properties
 {
     /// <summary>
-    /// The client's embedded resources. EnData, the strings DataList deserialises, is hidden
-    /// data that is not part of this tree: reading it fails with the resource manager's error.
+    /// The client's embedded resources (Resources.resx): the main window's default background and
+    /// the new-year picture, blank placeholders. EnData, the strings DataList deserialises, is
+    /// hidden data that is not part of this tree: reading it gives nothing.
     /// </summary>
     internal static class Resources
     {
@@ -16,6 +17,16 @@ namespace RATES.Properties
                     resourceMan = new global::System.Resources.ResourceManager("RATES.Properties.Resources", typeof(Resources).Assembly);
                 return resourceMan;
             }
+        }
+
+        internal static global::System.Drawing.Bitmap MainBack
+        {
+            get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("MainBack"); }
+        }
+
+        internal static global::System.Drawing.Bitmap New_Year_9410_01
+        {
+            get { return (global::System.Drawing.Bitmap)ResourceManager.GetObject("New_Year_9410_01"); }
         }
 
         internal static byte[] EnData

@@ -20,6 +20,15 @@ namespace RATES.BL.Acc
             }
         }
 
+        /// <summary>The financial years of the database, by year.</summary>
+        public static List<string> LoadAll()
+        {
+            var years = new List<string>();
+            foreach (var r in DB.Rows("select year4 from financial_year order by year4"))
+                years.Add(((string)r[0]).Trim());
+            return years;
+        }
+
         /// <summary>
         /// Writes the unit's years, one a line, to ActiveYears_{t3Id}.txt in the user's local
         /// application data folder (RATES), so the next login can offer them.

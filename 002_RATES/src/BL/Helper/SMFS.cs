@@ -60,7 +60,13 @@ namespace RATES.BL.Helper
 
             public static int IDofLogedUser => User().Id;
 
-            public static int LogedUserT3Id => User().T3Id;
+            private static int? _t3Id;
+            /// <summary>The unit the login picked for the program; until then, the logged user's own.</summary>
+            public static int LogedUserT3Id
+            {
+                get { return _t3Id ?? User().T3Id; }
+                set { _t3Id = value; }
+            }
 
             public static T3 LogedUserT3 => T3.GetById(LogedUserT3Id);
 

@@ -28,9 +28,11 @@ namespace RA.UI.Forms
             Size = new Size(420, 360);
             ShowInTaskbar = false;
             lstItems = new ListBox { Name = "lstItems", Dock = DockStyle.Fill, IntegralHeight = false };
-            lstItems.DoubleClick += (s, e) => { if (lstItems.SelectedItem != null) DialogResult = DialogResult.OK; };
-            btnOK = new Button { Name = "btnOK", Text = "تاييد", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
-            btnCancel = new Button { Name = "btnCancel", Text = "انصراف", DialogResult = DialogResult.Cancel, Dock = DockStyle.Left };
+            lstItems.DoubleClick += (s, e) => { if (lstItems.SelectedItem != null) Choose(DialogResult.OK); };
+            btnOK = new Button { Name = "btnOK", Text = "تاييد", Dock = DockStyle.Right };
+            btnCancel = new Button { Name = "btnCancel", Text = "انصراف", Dock = DockStyle.Left };
+            btnOK.Click += (s, e) => Choose(DialogResult.OK);
+            btnCancel.Click += (s, e) => Choose(DialogResult.Cancel);
             var buttons = new Panel { Dock = DockStyle.Bottom, Height = 30 };
             buttons.Controls.Add(btnOK);
             buttons.Controls.Add(btnCancel);
@@ -38,6 +40,16 @@ namespace RA.UI.Forms
             pnlBase.Controls.Add(buttons);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
+        }
+
+        /// <summary>
+        /// Closes the dialog with the result, whether it runs modally or as a program's own window.
+        /// </summary>
+        void Choose(DialogResult result)
+        {
+            DialogResult = result;
+            if (!Modal)
+                Close();
         }
 
         /// <summary>

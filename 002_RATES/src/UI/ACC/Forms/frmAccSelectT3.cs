@@ -19,10 +19,6 @@ namespace RATES.UI.ACC.Forms
             Owner = owner;
             Type = type;
             SetItems(T3.LoadAll(), t => t.Code + " - " + t.Name);
-            // Shown modeless, a button's DialogResult does not close the form by itself.
-            btnOK.Click += (s, e) => Close();
-            btnCancel.Click += (s, e) => Close();
-            lstItems.DoubleClick += (s, e) => { if (DialogResult == DialogResult.OK) Close(); };
         }
 
         public selectType Type { get; }
