@@ -55,6 +55,11 @@ create table message_org (              -- messages to a unit
   text     text not null
 );
 
+create table user_skin (                -- the skin each user chose for the main window
+  personnel_id  integer primary key references personnel(id),
+  skin_name     varchar(50) not null
+);
+
 create table contract (                 -- guarantees (contracts) and their due dates
   id        serial primary key,
   t3_id     integer not null references t3(id),
