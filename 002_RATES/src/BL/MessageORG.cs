@@ -18,5 +18,12 @@ namespace RATES.BL
                 list.Add(new MessageORG { Subject = (string)r[0], Text = (string)r[1] });
             return list;
         }
+
+        /// <summary>Sends a message to the unit for the year.</summary>
+        public static void Send(string year4, int t3Id, string subject, string text)
+        {
+            DB.Execute("insert into message_org (year4, t3_id, subject, text) values (@y, @t, @s, @x)",
+                       "y", year4, "t", t3Id, "s", subject, "x", text);
+        }
     }
 }

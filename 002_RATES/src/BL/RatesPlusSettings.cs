@@ -15,5 +15,12 @@ namespace RATES.BL
                 ServerAddress = (string)DB.Value("select server_address from ratesplus_settings where personnel_id=@p", "p", personnelId)
             };
         }
+
+        /// <summary>Keeps the server's host:port as the user's setting.</summary>
+        public static void Save(int personnelId, string serverAddress)
+        {
+            DB.Execute(@"insert into ratesplus_settings (personnel_id, server_address) values (@p, @a)
+                on conflict (personnel_id) do update set server_address=@a", "p", personnelId, "a", serverAddress);
+        }
     }
 }
