@@ -674,7 +674,7 @@ namespace RATES.Forms
                 }
                 string code = GetTokenForAcc("BUDGET");
 
-                OpenUrl($"https://budget-portal.example/budget/r/budget/base/boom?P102_BOOM={code}");
+                OpenUrl($"{System.Configuration.ConfigurationManager.AppSettings["BudgetPortal"]}/r/budget/base/boom?P102_BOOM={code}");
             }
             catch
             {
@@ -689,7 +689,7 @@ namespace RATES.Forms
             String json = "{ \"UnitCode\": \""+ Client.LogedUserT3.Code +"\", \"UserName\": \"ADMIN\", \"FiscalYear\": \""+ Client.CurrenClientYear4Char +"\",\"PageAlias\":\""+RequestPage+"\"}";
 
 
-            request = (HttpWebRequest)WebRequest.Create("https://budget-portal.example/budget/budget/Token/getToken");
+            request = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["BudgetPortal"] + "/budget/Token/getToken");
 
             request.Method = "POST";
             request.ContentType = "application/json";
