@@ -1,6 +1,6 @@
 // Stand-in for the budget portal, an outside server that the client's "detailed budget" link
 // (ni_BGT_Detailed) asks for a token and then opens in the browser, at the address in the
-// client's App.config setting BudgetPortal (written in the code as https://budget-portal.example/budget).
+// client's App.config setting BudgetPortal (default https://budget-portal.example/budget).
 // It listens on this machine only (127.0.0.1, port from the argument, 5090 by default), so the
 // setting for it is http://127.0.0.1:5090/budget. For each
 // POST /budget/budget/Token/getToken {"UnitCode": …, "UserName": …, "FiscalYear": …, "PageAlias": …}
