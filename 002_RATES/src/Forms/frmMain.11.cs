@@ -42,7 +42,6 @@ using RATES.Forms.VZInventry;
 using RATES.Forms.VZRPT;
 using RATES.Forms.VZScrap;
 using RATES.Forms.WBS;
-using RATES.RA.XtraForms;
 using RATES.UI.ACC.Forms;
 using RATES.UI.ACC.RPT.Forms;
 using RATES.UI.ACC.RPT.Forms.ACC_TEBS;

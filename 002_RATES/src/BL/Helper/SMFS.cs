@@ -29,11 +29,11 @@ namespace RATES.BL.Helper
             ClientPatch = patch;
         }
 
-        /// <summary>The database server the client is connected to, as the server reports it.</summary>
+        /// <summary>The database server the client is connected to, as the server reports it: name, clock, version.</summary>
         public static DALServerData GetDALServerData()
         {
             object[] info = DB.ServerInfo();
-            return new DALServerData((string)info[0], (DateTime)info[1]);
+            return new DALServerData((string)info[0], (DateTime)info[1], (string)info[2]);
         }
 
         /// <summary>The database server's clock, now.</summary>
@@ -41,13 +41,15 @@ namespace RATES.BL.Helper
 
         public class DALServerData
         {
-            public DALServerData(string name, DateTime date)
+            public DALServerData(string name, DateTime date, string version)
             {
                 Name = name;
                 Date = date;
+                Version = version;
             }
             public string Name { get; }
             public DateTime Date { get; }
+            public string Version { get; }
         }
 
         /// <summary>The logged user, the unit they work for and the chosen financial year.</summary>

@@ -52,13 +52,19 @@ namespace RA.DataAccess
 
         /// <summary>
         /// The server as the client names it, with the address the server reports for the
-        /// connection ("localhost (127.0.0.1)"), and the server's clock.
+        /// connection ("localhost (127.0.0.1)"), the server's clock and its version.
         /// </summary>
         public static object[] ServerInfo()
         {
             string host = new NpgsqlConnectionStringBuilder(ConnectionSettings.ConnectionString).Host;
-            var r = Rows("select host(inet_server_addr()), now()::timestamp")[0];
-            return new object[] { r[0] == null ? host : host + " (" + r[0] + ")", r[1] };
+            var r = Rows("select host(inet_server_addr()), now()::timestamp, current_setting('server_version')")[0];
+            return new object[] { r[0] == null ? host : host + " (" + r[0] + ")", r[1], r[2] };
+        }
+
+        /// <summary>Drops the connections the client keeps open to the server (its pool).</summary>
+        public static void ResetCache()
+        {
+            NpgsqlConnection.ClearAllPools();
         }
 
         private static NpgsqlConnection Open()
