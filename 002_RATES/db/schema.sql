@@ -123,6 +123,29 @@ create table goods_export (             -- goods issues (slips) and the receipt 
   acc_doc_id  bigint references acc_doc(id)
 );
 
+create table ast_card (                 -- asset cards of a unit; acc_doc_id once a document records them
+  id          bigserial primary key,
+  t3_id       integer not null references t3(id),
+  name        varchar(200) not null,
+  acc_doc_id  bigint references acc_doc(id)
+);
+
+create table article_request (          -- goods requests of a unit
+  id        serial primary key,
+  t3_id     integer not null references t3(id),
+  cartable  smallint                    -- the cartable it waits in (S2K.BL.STM.ArticleRequest.enumCratableType)
+);
+
+create table purchase_request (         -- purchase requests of a unit, to order
+  id     serial primary key,
+  t3_id  integer not null references t3(id)
+);
+
+create table purchase_order (           -- purchase orders of a unit, to receive
+  id     serial primary key,
+  t3_id  integer not null references t3(id)
+);
+
 create table report_builder (           -- queued asset reports
   id            serial primary key,
   t3_id         integer not null,

@@ -11,12 +11,20 @@ namespace RATES.BL.STK
     /// </summary>
     public class GoodsImport
     {
-        private const string Columns = "id, kind, state, coalesce(acc_doc_id, 0)";
+        private const string Columns = "id, kind, state, coalesce(acc_doc_id, 0), stock_id, serial";
 
         public long Id { get; private set; }
         public ImportKind ImportKind { get; private set; }
         public State State { get; private set; }
         public long AccDocId { get; private set; }
+        /// <summary>The stock it is saved into; null while it waits.</summary>
+        public int? StockId { get; private set; }
+        public int Serial { get; private set; }
+
+        public override string ToString()
+        {
+            return "رسيد " + Serial + " - شناسه " + Id;
+        }
 
         /// <summary>The receipt's accounting document, or null when none is issued.</summary>
         public AccDoc Doc()
@@ -37,6 +45,25 @@ namespace RATES.BL.STK
                                "s", stockId, "k", (short)kind, "n", serial, "y", (short)year));
         }
 
+        internal static GoodsImport GetById(long id)
+        {
+            return One(DB.Rows("select " + Columns + " from goods_import where id=@id", "id", id));
+        }
+
+        /// <summary>The stock's receipts of the kind.</summary>
+        public static List<GoodsImport> LoadAll(int stockId, ImportKind kind)
+        {
+            return All(DB.Rows("select " + Columns + " from goods_import where stock_id=@s and kind=@k order by id",
+                               "s", stockId, "k", (short)kind.Id));
+        }
+
+        /// <summary>The unit's saved receipts that have no accounting document yet.</summary>
+        public static List<GoodsImport> LoadWithoutDoc(int t3Id)
+        {
+            return All(DB.Rows("select " + Columns + " from goods_import where t3_id=@t and stock_id is not null and acc_doc_id is null order by id",
+                               "t", t3Id));
+        }
+
         /// <summary>The unit's receipt of the stock's initial goods, or null.</summary>
         public static GoodsImport GetInitialImport(int t3Id, int stockId)
         {
@@ -50,7 +77,7 @@ namespace RATES.BL.STK
             int n = DB.Execute("update goods_import set stock_id=@s, created_by=@p where id=@id and stock_id is null",
                                "s", stock.Id, "p", personnelId, "id", pre.Id);
             if (n == 0) return null;
-            return One(DB.Rows("select " + Columns + " from goods_import where id=@id", "id", pre.Id));
+            return GetById(pre.Id);
         }
 
         /// <summary>
@@ -80,12 +107,21 @@ namespace RATES.BL.STK
 
         private static GoodsImport One(List<object[]> rows)
         {
-            if (rows.Count == 0) return null;
-            var r = rows[0];
-            byte kind = Convert.ToByte(r[1]);
-            ImportKind k = null;
-            foreach (var x in ImportKind.AllTypes) if (x.Id == kind) k = x;
-            return new GoodsImport { Id = (long)r[0], ImportKind = k, State = (State)Convert.ToByte(r[2]), AccDocId = (long)r[3] };
+            return rows.Count == 0 ? null : All(rows)[0];
+        }
+
+        private static List<GoodsImport> All(List<object[]> rows)
+        {
+            var list = new List<GoodsImport>();
+            foreach (var r in rows)
+            {
+                byte kind = Convert.ToByte(r[1]);
+                ImportKind k = null;
+                foreach (var x in ImportKind.AllTypes) if (x.Id == kind) k = x;
+                list.Add(new GoodsImport { Id = (long)r[0], ImportKind = k, State = (State)Convert.ToByte(r[2]), AccDocId = (long)r[3],
+                                           StockId = (int?)r[4], Serial = (int)r[5] });
+            }
+            return list;
         }
     }
 }
