@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using RA.UI.Forms;
@@ -29,7 +30,7 @@ namespace S2K.UI.STM.Forms
             Cartable = cartable;
         }
 
-        frmRequestList(string caption, System.Collections.Generic.List<ArticleRequest> requests)
+        frmRequestList(string caption, List<ArticleRequest> requests)
         {
             Text = caption;
             RightToLeft = RightToLeft.Yes;
