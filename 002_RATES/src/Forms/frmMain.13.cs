@@ -15,6 +15,8 @@ using RATES.UI.ORG.Controls;
 using RATES.UI.PYRL.Controls;
 using RATES.UI.RP.Controls;
 using RATES.UI.RPT.CRDT.Controls;
+using RATES.UI.RPT.STK.Controls;
+using RATES.UI.STK.Controls;
 
 namespace RATES.Forms
 {
@@ -30,7 +32,7 @@ namespace RATES.Forms
         {
             SetMenuForUser();
             b_UserFullName.Caption = LogedUser().Name;
-            b_T3Name.Caption = Client.LogedUserT3.Name;
+            b_T3Name.Caption = SMFS.Client.LogedUserT3.Name;
             t_DateTimeTimer_Tick(sender, e);
             t_ServerDataTimer_Tick(sender, e);
             btnMRefresh_Click(sender, e);
@@ -251,6 +253,144 @@ namespace RATES.Forms
         }
 
         #endregion ACC
+
+        #region AST
+
+        private void ni_PS_GroupsPlus_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_GroupsPlus, AST_ShowInitialConrol);
+
+        private void ni_PS_ASTCardXtraEditor_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_ASTCardXtraEditor, AST_ShowCardEditoForExtraData);
+
+        private void ni_PS_AssetChangePlace_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_AssetChangePlace, AST_ChageLocation);
+
+        private void ni_PS_AST_RPT_AllAssets_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_AST_RPT_AllAssets, AST_RPT_AllAssets_SHOW);
+
+        private void ni_PS_RptCreatedASTCards_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_RptCreatedASTCards, AST_ShowReprotOfCreatedAssetCards);
+
+        private void ni_PS_RptASTCardsWithoutDoc_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_RptASTCardsWithoutDoc, AST_ShowReprotOfCreatedAssetCards);
+
+        private void ni_PS_RptASTCardsAll_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_RptASTCardsAll, () => AST_ShowReprotOfCreatedAssetCards(UI.AST.Controls.UC_AST_CardsReport.CardsListType.allCardsReport));
+
+        private void ni_PS_RptASTCardsWithDoc_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_RptASTCardsWithDoc, () => AST_ShowReprotOfCreatedAssetCards(UI.AST.Controls.UC_AST_CardsReport.CardsListType.cardsWithDocReport));
+
+        private void ni_PS_RptASTCardT3AndChileds_LinkClicked(object sender, NavBarLinkEventArgs e)
+            => DoOnControlClick(ni_PS_RptASTCardT3AndChileds, () =>
+            {
+                if (CheckIfIsSetad(true))
+                    AST_ShowReprotOfCreatedAssetCards(UI.AST.Controls.UC_AST_CardsReport.CardsListType.setadCardsReport);
+            });
+
+        #endregion AST
+
+        #region STK
+
+        private void CreateStock()
+        {
+            if (_UC_STK_StockEditor == null)
+            {
+                _UC_STK_StockEditor = new UC_STK_StockEditor();
+                _UC_STK_StockEditor.Disposed += (s, e) => _UC_STK_StockEditor = null;
+            }
+            mainController1.ActiveBaseControl(_UC_STK_StockEditor);
+        }
+
+        private UC_STK_GoodsLocalCodeEditor GoodsLocalCodeEditor()
+        {
+            if (_GoodsLocalCodeEditor == null)
+            {
+                _GoodsLocalCodeEditor = new UC_STK_GoodsLocalCodeEditor();
+                _GoodsLocalCodeEditor.Disposed += (s, e) => _GoodsLocalCodeEditor = null;
+            }
+            return _GoodsLocalCodeEditor;
+        }
+
+        private UC_STK_GoodsEditor_N GoodsEditor_N()
+        {
+            if (_GoodsEditor_N == null)
+            {
+                _GoodsEditor_N = new UC_STK_GoodsEditor_N();
+                _GoodsEditor_N.Disposed += (s, e) => _GoodsEditor_N = null;
+            }
+            return _GoodsEditor_N;
+        }
+
+        private List<UC_STK_ImportGoods> UC_STK_ImportGoodsControls()
+        {
+            if (_UC_STK_ImportGoodsControls == null) _UC_STK_ImportGoodsControls = new List<UC_STK_ImportGoods>();
+            return _UC_STK_ImportGoodsControls;
+        }
+
+        private List<UC_STK_ImportGoods_SetFee> UC_STK_ImportGoods_SetFeeControls()
+        {
+            if (_UC_STK_ImportGoods_SetFeeControls == null) _UC_STK_ImportGoods_SetFeeControls = new List<UC_STK_ImportGoods_SetFee>();
+            return _UC_STK_ImportGoods_SetFeeControls;
+        }
+
+        private List<UC_STK_ExportArticle> UC_STK_ExportArticleControls()
+        {
+            if (_UC_STK_ExportArticleControls == null) _UC_STK_ExportArticleControls = new List<UC_STK_ExportArticle>();
+            return _UC_STK_ExportArticleControls;
+        }
+
+        private List<UC_STK_ReturnedImportFromExport> UC_STK_ReturnedImportFromExport()
+        {
+            if (_UC_STK_ReturnedImportFromExport == null) _UC_STK_ReturnedImportFromExport = new List<UC_STK_ReturnedImportFromExport>();
+            return _UC_STK_ReturnedImportFromExport;
+        }
+
+        private void igFee_Disposed(object sender, EventArgs e)
+            => UC_STK_ImportGoods_SetFeeControls().Remove(sender as UC_STK_ImportGoods_SetFee);
+
+        private void igReturnedForExport_Disposed(object sender, EventArgs e)
+            => UC_STK_ReturnedImportFromExport().Remove(sender as UC_STK_ReturnedImportFromExport);
+
+        private void exportArticles_Disposed(object sender, EventArgs e)
+            => UC_STK_ExportArticleControls().Remove(sender as UC_STK_ExportArticle);
+
+        private void _UC_STK_EnumerateArticles_Disposed(object sender, EventArgs e)
+            => _UC_STK_EnumerateArticles = null;
+
+        private void Show_UC_STK_EnumerateArticles()
+            => mainController1.ActiveBaseControl(UC_STK_EnumerateArticles(UI.STK.Controls.UC_STK_EnumerateArticles.CardsListType.Stockcoursefilter));
+
+        private void Show_STK_ArticleActivityWithoutFee()
+        {
+            if (_UC_STK_RPT_ArticleActivityCreator == null)
+            {
+                _UC_STK_RPT_ArticleActivityCreator = new UC_STK_RPT_ArticleActivityCreator();
+                _UC_STK_RPT_ArticleActivityCreator.Disposed += (s, e) => _UC_STK_RPT_ArticleActivityCreator = null;
+            }
+            mainController1.ActiveBaseControl(_UC_STK_RPT_ArticleActivityCreator);
+        }
+
+        private void Show_STK_ArticleActivityWithFee()
+        {
+            if (_UC_STK_RPT_ArticleActivityCreatorWithFee == null)
+            {
+                _UC_STK_RPT_ArticleActivityCreatorWithFee = new UC_STK_RPT_ArticleActivityCreatorWithFee();
+                _UC_STK_RPT_ArticleActivityCreatorWithFee.Disposed += (s, e) => _UC_STK_RPT_ArticleActivityCreatorWithFee = null;
+            }
+            mainController1.ActiveBaseControl(_UC_STK_RPT_ArticleActivityCreatorWithFee);
+        }
+
+        /// <summary>The cardex of goods, in rials (withFee) or in quantities.</summary>
+        private void Show_STK_ArticlesRecycle(bool withFee)
+            => SetlblAndMessageAndActivate(new RA.UI.Controls.BaseControl(), withFee ? ni_STK_CardexRLS.Caption : ni_STK_Cardex.Caption);
+
+        private void Show_STK_ArticlesTAG()
+            => SetlblAndMessageAndActivate(new RA.UI.Controls.BaseControl(), ni_STK_ArticlesTAG.Caption);
+
+        private void Show_STK_ArticleExportReport()
+            => SetlblAndMessageAndActivate(new RA.UI.Controls.BaseControl(), ni_STK_ArticleExportReport.Caption);
+
+        #endregion STK
 
         #region CRDT
 

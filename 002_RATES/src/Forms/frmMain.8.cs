@@ -839,7 +839,7 @@ namespace RATES.Forms
         {
             try
             {
-                mainController1.ActiveBaseControl(UC_STK_EnumerateArticles(UC_STK_EnumerateArticles.CardsListType.Stockcoursefilter));
+                mainController1.ActiveBaseControl(UC_STK_EnumerateArticles(UI.STK.Controls.UC_STK_EnumerateArticles.CardsListType.Stockcoursefilter));
             }
             catch (Exception ex)
             {

@@ -9,6 +9,13 @@ namespace DevExpress.XtraBars
 {
     public class BarAndDockingController : Component, ISupportInitialize
     {
+        /// <summary>Made by designer code; the container disposes it with the form.</summary>
+        public BarAndDockingController(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         public BarAndDockingController()
         {
             AppearancesDocking = new DockingAppearances();

@@ -18,6 +18,13 @@ namespace DevExpress.XtraBars
         private BarAndDockingController controller;
         private readonly List<ToolStrip> strips = new List<ToolStrip>();
 
+        /// <summary>Made by designer code; the container disposes it with the form.</summary>
+        public BarManager(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         public BarManager()
         {
             Bars = new List<Bar>();

@@ -12,6 +12,13 @@ namespace DevExpress.XtraBars
         private readonly Button closeButton;
         private bool showCloseButton;
 
+        /// <summary>Made by designer code; the container disposes it with the form.</summary>
+        public PopupControlContainer(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         public PopupControlContainer()
         {
             closeButton = new Button();

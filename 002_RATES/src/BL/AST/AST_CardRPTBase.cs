@@ -28,6 +28,12 @@ namespace RATES.BL.AST
             return List(DB.Rows(Columns + "where t3_id=@t and (not @u or acc_doc_id is null) order by id", "t", t3Id, "u", withoutDocOnly));
         }
 
+        /// <summary>The cards of every unit.</summary>
+        public static List<AST_CardRPTBase> LoadAll()
+        {
+            return List(DB.Rows(Columns + "order by t3_id, id"));
+        }
+
         public static List<AST_CardRPTBase> LoadByIds(List<long> ids)
         {
             return List(DB.Rows(Columns + "where id = any(@ids) order by id", "ids", ids.ToArray()));

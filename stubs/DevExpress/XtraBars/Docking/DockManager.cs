@@ -10,6 +10,17 @@ namespace DevExpress.XtraBars.Docking
 {
     public class DockManager : Component, ISupportInitialize
     {
+        public DockManager()
+        {
+        }
+
+        /// <summary>Made by designer code; the container disposes it with the form.</summary>
+        public DockManager(IContainer container)
+            : this()
+        {
+            container.Add(this);
+        }
+
         public BarAndDockingController Controller { get; set; }
 
         public Control Form { get; set; }

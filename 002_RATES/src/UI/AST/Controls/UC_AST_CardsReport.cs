@@ -8,7 +8,8 @@ namespace RATES.UI.AST.Controls
 {
     /// <summary>
     /// A list of asset cards of one list type: the unit's cards that no document records yet
-    /// (CardListForNew), or the cards handed to it (dividedCardsReport). Its user picks cards and
+    /// (CardListForNew), all of them, those a document records, the cards of every unit (for the
+    /// headquarters), or the cards handed to it (dividedCardsReport). Its user picks cards and
     /// asks to move them (Abort), edit them (Retry) or issue their document (Yes); each raises
     /// OpenDocCalled for the host to do it.
     /// </summary>
@@ -17,7 +18,10 @@ namespace RATES.UI.AST.Controls
         public enum CardsListType
         {
             CardListForNew,
-            dividedCardsReport
+            dividedCardsReport,
+            allCardsReport,
+            cardsWithDocReport,
+            setadCardsReport
         }
 
         /// <summary>The user asked for the action DialogResult names; the host may set cancel.</summary>
@@ -25,13 +29,15 @@ namespace RATES.UI.AST.Controls
 
         public event OpenDocCalledHandeler OpenDocCalled;
 
+        static readonly string[] Captions = { "ليست کارت ها", "گزارش اموال به تفکيک", "ليست کل اموال", "اموال داراي سند", "ليست اموال تجميعي در ستاد" };
+
         readonly CardsListType type;
         readonly ListBox lstCards;
 
         public UC_AST_CardsReport(CardsListType type)
         {
             this.type = type;
-            LableText = type == CardsListType.CardListForNew ? "ليست کارت ها" : "گزارش اموال به تفکيک";
+            LableText = Captions[(int)type];
             lstCards = new ListBox { Name = "lstCards", Dock = DockStyle.Fill, IntegralHeight = false, SelectionMode = SelectionMode.MultiExtended };
             Controls.Add(lstCards);
             lstCards.BringToFront();
@@ -41,6 +47,12 @@ namespace RATES.UI.AST.Controls
             AddButton("جابجائي اموال", DialogResult.Abort);
             if (type == CardsListType.CardListForNew)
                 AddToDataSource(AST_CardRPTBase.LoadByT3(SMFS.Client.LogedUserT3Id, true));
+            else if (type == CardsListType.allCardsReport)
+                AddToDataSource(AST_CardRPTBase.LoadByT3(SMFS.Client.LogedUserT3Id, false));
+            else if (type == CardsListType.cardsWithDocReport)
+                AddToDataSource(AST_CardRPTBase.LoadByT3(SMFS.Client.LogedUserT3Id, false).FindAll(c => c.AccDocId != null));
+            else if (type == CardsListType.setadCardsReport)
+                AddToDataSource(AST_CardRPTBase.LoadAll());
         }
 
         /// <summary>The action its user asked for last.</summary>
