@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress suite type DevExpress.XtraNavBar.NavBarControl: lists its visible
 // groups as headers (a click expands or collapses one) and, below each expanded group, its
-// visible links as link labels (or the group's ControlContainer). Clicking an enabled link raises
+// visible links as clickable labels (or the group's ControlContainer). Clicking an enabled link raises
 // its item's LinkClicked; a disabled link shows greyed and does nothing.
 using System;
 using System.Collections.Generic;
@@ -155,12 +155,14 @@ namespace DevExpress.XtraNavBar
                 {
                     if (!link.Item.Visible)
                         continue;
-                    LinkLabel label = new LinkLabel();
+                    LinkRow label = new LinkRow();
                     label.Tag = link;
                     label.Font = Font;
+                    label.ForeColor = SystemColors.HotTrack;
+                    label.Cursor = Cursors.Hand;
                     Appearance.Item.ApplyTo(label);
                     NavBarItemLink clickedLink = link;
-                    label.LinkClicked += (s, e) => clickedLink.Item.RaiseLinkClicked(clickedLink);
+                    label.Click += (s, e) => clickedLink.Item.RaiseLinkClicked(clickedLink);
                     UpdateLink(label);
                     AddRow(label);
                 }
@@ -171,12 +173,12 @@ namespace DevExpress.XtraNavBar
 
         private void AddRow(Control row)
         {
-            row.TabStop = row is LinkLabel;
+            row.TabStop = row is LinkRow;
             Controls.Add(row);
             rows.Add(row);
         }
 
-        private void UpdateLink(LinkLabel label)
+        private void UpdateLink(LinkRow label)
         {
             NavBarItem item = ((NavBarItemLink)label.Tag).Item;
             label.Text = item.Caption;
@@ -187,13 +189,25 @@ namespace DevExpress.XtraNavBar
             label.ImageAlign = ContentAlignment.MiddleLeft;
         }
 
-        /// <summary>Stacks the rows top to bottom, each as high as its text needs.</summary>
+        /// <summary>Stacks the rows top to bottom, each as high as its text needs, leaving room for
+        /// the vertical scroll bar when they are higher than the nav bar (Mono's ClientSize keeps
+        /// the bar's width).</summary>
         private void Arrange()
         {
             if (arranging)
                 return;
             arranging = true;
-            int width = ClientSize.Width;
+            int bar = SystemInformation.VerticalScrollBarWidth;
+            int width = ClientSize.Width - (VerticalScroll.Visible ? bar : 0);
+            int height = Place(width);
+            if (height > ClientSize.Height && !VerticalScroll.Visible)
+                height = Place(width - bar);
+            AutoScrollMinSize = new Size(0, height);
+            arranging = false;
+        }
+
+        private int Place(int width)
+        {
             int y = AutoScrollPosition.Y;
             foreach (Control row in rows)
             {
@@ -203,7 +217,7 @@ namespace DevExpress.XtraNavBar
                     height = ((NavBarGroup)FindGroup(container)).GroupClientHeight;
                 else
                 {
-                    AppearanceObject appearance = row is LinkLabel ? Appearance.Item : Appearance.GroupHeader;
+                    AppearanceObject appearance = row is LinkRow ? Appearance.Item : Appearance.GroupHeader;
                     TextFormatFlags flags = appearance.TextOptions.FormatFlags;
                     Size text = TextRenderer.MeasureText(row.Text, row.Font, new Size(Math.Max(1, width - 2 * Indent(row)), 0), flags);
                     height = Math.Max(text.Height, row.Font.Height) + 8;
@@ -211,14 +225,21 @@ namespace DevExpress.XtraNavBar
                 row.SetBounds(Indent(row), y, width - 2 * Indent(row), height);
                 y += height;
             }
-            AutoScrollMinSize = new Size(0, y - AutoScrollPosition.Y);
-            arranging = false;
+            return y - AutoScrollPosition.Y;
         }
 
         /// <summary>Links sit indented below their group's header.</summary>
         private static int Indent(Control row)
         {
-            return row is LinkLabel ? 12 : 0;
+            return row is LinkRow ? 12 : 0;
+        }
+
+        /// <summary>
+        /// The row of a link: a label, which wraps its text over several lines (a LinkLabel under
+        /// Mono paints only the last line of wrapped text); a click on it is the link's click.
+        /// </summary>
+        internal class LinkRow : Label
+        {
         }
 
         private NavBarGroup FindGroup(NavBarGroupControlContainer container)
@@ -238,7 +259,7 @@ namespace DevExpress.XtraNavBar
                 if (link != null && link.Item == sender)
                 {
                     shown = true;
-                    UpdateLink((LinkLabel)row);
+                    UpdateLink((LinkRow)row);
                 }
             }
             NavBarItem item = (NavBarItem)sender;
