@@ -902,6 +902,7 @@ namespace RATES.Forms
                 editor = new RATES.UI.ACC.Controls.UC_AccDocForConfirmByAccManager(docListObject);
                 editor.DocMangerNeetToEditDocReporter += new RATES.UI.ACC.Controls.UC_AccDocForConfirmByAccManager.DocMangerNeetToEditDoc(newone_DocMangerNeetToEditDocReporter);
                 editor.Disposed += new EventHandler(_ACC_ShowDocForManager_Disposed);
+                ListOfOpenDocsForManager().Add(editor);
 
             }
             mainController1.ActiveBaseControl(editor);

@@ -10,10 +10,8 @@ namespace RATES.BL.STK
 
         public static readonly ImportKind AalamSod_TakhfifdarFroshandeh = new ImportKind(1);
         public static readonly ImportKind ArticleFirstAmount = new ImportKind(2);
-        public static readonly ImportKind ArticleFirstAmount20 = new ImportKind(3);
         public static readonly ImportKind Award = new ImportKind(4);
         public static readonly ImportKind BardashtStock = new ImportKind(5);
-        public static readonly ImportKind BargasthayeAzMojoodi = new ImportKind(6);
         public static readonly ImportKind BayganDocResidue = new ImportKind(7);
         public static readonly ImportKind BayganResidue = new ImportKind(8);
         public static readonly ImportKind BayganResidue13 = new ImportKind(9);
@@ -24,7 +22,6 @@ namespace RATES.BL.STK
         public static readonly ImportKind FactorhayeForush = new ImportKind(14);
         public static readonly ImportKind Import = new ImportKind(15);
         public static readonly ImportKind Import_NoRef = new ImportKind(16);
-        public static readonly ImportKind Import10 = new ImportKind(17);
         public static readonly ImportKind Import30 = new ImportKind(18);
         public static readonly ImportKind InitialGoods = new ImportKind(19);
         public static readonly ImportKind MojoodiAvalDore = new ImportKind(20);
@@ -38,6 +35,12 @@ namespace RATES.BL.STK
         public static readonly ImportKind SatandByExport = new ImportKind(28);
         public static readonly ImportKind SayerGoalha = new ImportKind(29);
         public static readonly ImportKind StandBy = new ImportKind(30);
+        /// <summary>The same kind as RecievedFromT3Owner (goods the headquarters sent, waiting to be received).</summary>
+        public static readonly ImportKind Import10 = RecievedFromT3Owner;
+        /// <summary>The same kind as RecievedFromOtherT3 (goods another unit sent, waiting to be received).</summary>
+        public static readonly ImportKind ArticleFirstAmount20 = RecievedFromOtherT3;
+        /// <summary>The same kind as ReturnGoods (goods coming back from an issue).</summary>
+        public static readonly ImportKind BargasthayeAzMojoodi = ReturnGoods;
         /// <summary>The same kind as InitialGoods (the receipt of a stock's initial goods).</summary>
         public static readonly ImportKind InitalGoods = InitialGoods;
 

@@ -27,6 +27,7 @@ namespace RA.UI.Controls
         string lableText;
         BorderStyles border;
         bool closedReported;
+        Control host;
 
         public event ControlClosedHandler EV_ClosedReporter;
         public event EventHandler EV_LableChagedReporter;
@@ -94,6 +95,14 @@ namespace RA.UI.Controls
         {
             AppearanceApplier.Apply(Appearance, this);
             base.OnLoad(e);
+        }
+
+        /// <summary>The control that last held the window (Mono clears Parent before a disposing host disposes it).</summary>
+        protected override void OnParentChanged(EventArgs e)
+        {
+            if (Parent != null)
+                host = Parent;
+            base.OnParentChanged(e);
         }
 
         /// <summary>
@@ -209,13 +218,15 @@ namespace RA.UI.Controls
 
         /// <summary>
         /// A window is closed for good when it is disposed; its host hears of it through
-        /// EV_ClosedReporter, once.
+        /// EV_ClosedReporter, once, unless the host is being disposed itself (the main window
+        /// closing with its windows open).
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
-                if (!closedReported)
+                bool hostGoes = host != null && (host.Disposing || host.IsDisposed);
+                if (!closedReported && !hostGoes)
                 {
                     closedReported = true;
                     EV_ClosedReporter?.Invoke(this);
