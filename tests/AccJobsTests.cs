@@ -156,6 +156,8 @@ namespace Tests
                     "ni_ACC_GenerlAmorReport", "UC_AST_GeneralAmorReport",
                     "ni_ACC_setadGenerlAmorReport", "UC_AST_GeneralAmorReport",
                     "ni_PS_AssetChangePlace", "UC_AST_ChangeLocation",
+                    "ni_STK_SaveImportDocs", "PrintAccDocs",
+                    "ni_STK_SaveExportDocs", "عمليات انتخابي به صورت خودکار در ساعات مياني هر شب انجام مي شود. انجام آن در اين ساعت، مي تواند سرعت سرور را به مدت 10 دقيقه کاهش دهد." + Environment.NewLine + "آيا انصراف مي دهيد؟",
                     "ni_STK_SaveAmorDocs", "شما براي اين کار مجوز نداريد",
                     "ni_PS_RptASTCardsAll", "UC_AST_CardsReport",
                     "ni_PS_RptASTCardT3AndChileds", "UC_AST_CardsReport",
@@ -164,6 +166,7 @@ namespace Tests
                     "ni_ACC_CardexRLS", "BaseControl",
                     "ni_ACC_ArticlesRecycle", "UC_STK_RPT_ArticleActivityCreator",
                     "ni_ACC_ArticleActivityRLS", "UC_STK_RPT_ArticleActivityCreatorWithFee");
+                Assert.Empty(RATES.BL.STK.GoodsImport.LoadWithoutDoc(1));
                 Assert.Equal("ليست اموال تجميعي در ستاد", MainWindow.Opens<RATES.UI.AST.Controls.UC_AST_CardsReport>(f, "ni_PS_RptASTCardT3AndChileds").LableText);
 
                 // Cards without a document: the report's "issue document" button hands them to the document issue.
