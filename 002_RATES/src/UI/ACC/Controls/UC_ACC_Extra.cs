@@ -9,7 +9,6 @@ namespace RATES.UI.ACC.Controls
         public UC_ACC_Extra(bool forViewOnly, frmAccDocList.DocListForCreatorObjec docList)
         {
             DocInFormId = docList.CurentSelectedItem.Id;
-            ForViewOnly = forViewOnly;
             LableText = "ثبت اطلاعات تکميلي اسناد - " + docList.ListText + " - " + docList.CurentSelectedItem + (forViewOnly ? " (فقط مشاهده)" : "");
         }
 
@@ -21,6 +20,5 @@ namespace RATES.UI.ACC.Controls
 
         /// <summary>The id of the document the screen shows.</summary>
         public long DocInFormId { get; }
-        public bool ForViewOnly { get; }
     }
 }

@@ -8,10 +8,7 @@ namespace RATES.UI.ACC.Controls
     {
         public UC_ACC_UseShablon(DocShablon shablon)
         {
-            Shablon = shablon;
             LableText = "تنظيم سند (الگو)ا - " + shablon;
         }
-
-        public DocShablon Shablon { get; }
     }
 }

@@ -14,7 +14,6 @@ namespace RATES.UI.ACC.Controls
         UC_AccDoc(AccDoc doc, bool forViewOnly, string listText)
         {
             Doc = doc;
-            ForViewOnly = forViewOnly;
             LableText = listText + " - " + doc + (forViewOnly ? " (فقط مشاهده)" : "");
             lstRows = new ListBox { Name = "lstRows", Dock = DockStyle.Fill, IntegralHeight = false };
             foreach (var r in SegmentedDocRow.LoadByDoc(doc.Id))
@@ -24,7 +23,6 @@ namespace RATES.UI.ACC.Controls
         }
 
         public AccDoc Doc { get; }
-        public bool ForViewOnly { get; }
 
         /// <summary>The screen of the saved document docId.</summary>
         public static UC_AccDoc Get(long docId)

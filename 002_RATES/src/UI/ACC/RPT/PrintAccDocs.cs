@@ -12,7 +12,6 @@ namespace RATES.UI.ACC.RPT
         PrintAccDocs(AccDoc doc, bool forPrint)
         {
             Doc = doc;
-            ForPrint = forPrint;
             LableText = (forPrint ? "چاپ سند - " : "پيش نمايش چاپ سند - ") + doc;
             var rows = new ListBox { Name = "lstRows", Dock = DockStyle.Fill, IntegralHeight = false };
             foreach (var r in SegmentedDocRow.LoadByDoc(doc.Id))
@@ -22,7 +21,6 @@ namespace RATES.UI.ACC.RPT
         }
 
         public AccDoc Doc { get; }
-        public bool ForPrint { get; }
 
         /// <summary>Shows the preview of the saved document docId in the main window.</summary>
         public static void ShowPreView(long docId)

@@ -26,7 +26,6 @@ namespace RATES.UI.AST.Controls
             : this("اموال ابتداي دوره - " + (forNew ? "کارت هاي جديد" : "همه کارت ها"),
                    AST_CardRPTBase.LoadByT3(SMFS.Client.LogedUserT3Id, forNew))
         {
-            ForNew = forNew;
         }
 
         /// <summary>The cards with these ids, to edit.</summary>
@@ -49,8 +48,6 @@ namespace RATES.UI.AST.Controls
             pnlBase.Height = 30;
             pnlBase.Controls.Add(btnDoc);
         }
-
-        public bool ForNew { get; }
 
         void ViewDoc()
         {

@@ -13,10 +13,7 @@ namespace RATES.UI.AST.Controls
 
         public UC_AST_CardsAmorByYearReport(CardsListType type)
         {
-            Type = type;
             LableText = type == CardsListType.setadSumCardsReport ? "استهلاک واحد ها در ستاد" : "گزارش استهلاک";
         }
-
-        public CardsListType Type { get; }
     }
 }

@@ -13,10 +13,7 @@ namespace RATES.UI.AST.Controls
 
         public UC_AST_GeneralAmorReport(CardsListType type)
         {
-            Type = type;
             LableText = type == CardsListType.setadSumCardsReport ? "گزارش تجميعي استهلاک واحدها در ستاد" : "گزارش تجميعي استهلاک";
         }
-
-        public CardsListType Type { get; }
     }
 }

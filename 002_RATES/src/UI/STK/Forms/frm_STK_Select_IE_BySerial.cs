@@ -26,7 +26,6 @@ namespace RATES.UI.STK.Forms
 
         public frm_STK_Select_IE_BySerial(FormType type)
         {
-            Type = type;
             Text = "انتخاب رسيد";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterParent;
@@ -57,8 +56,6 @@ namespace RATES.UI.STK.Forms
             AcceptButton = btnOK;
             CancelButton = btnCancel;
         }
-
-        public FormType Type { get; }
 
         /// <summary>Offers these kinds of receipt, the first selected.</summary>
         public void ReSetTypeCollection(List<ImportKind> kinds)

@@ -9,12 +9,9 @@ namespace S2K.UI.STM.Controls
     {
         public UC_STM_PurchaseImport(PurchaseOrder order)
         {
-            Order = order;
             var lbl = new Label { Name = "lblOrder", Dock = DockStyle.Top, Text = order.ToString() };
             Controls.Add(lbl);
             lbl.BringToFront();
         }
-
-        public PurchaseOrder Order { get; }
     }
 }

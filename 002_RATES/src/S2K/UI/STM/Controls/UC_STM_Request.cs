@@ -15,7 +15,6 @@ namespace S2K.UI.STM.Controls
 
         public UC_STM_Request(ArticleRequest request)
         {
-            Request = request;
             var lbl = new Label { Name = "lblRequest", Dock = DockStyle.Top, Text = request == null ? "درخواست جديد" : request.ToString() };
             Controls.Add(lbl);
             lbl.BringToFront();
@@ -24,11 +23,7 @@ namespace S2K.UI.STM.Controls
         public UC_STM_Request(ArticleRequest request, ArticleRequest.enumCratableType cartable)
             : this(request)
         {
-            Cartable = cartable;
             Controls["lblRequest"].Text += " - " + frmRequestList.CartableText(cartable);
         }
-
-        public ArticleRequest Request { get; }
-        public ArticleRequest.enumCratableType? Cartable { get; }
     }
 }

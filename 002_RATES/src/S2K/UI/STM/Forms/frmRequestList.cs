@@ -27,7 +27,6 @@ namespace S2K.UI.STM.Forms
         public frmRequestList(ArticleRequest.enumCratableType cartable)
             : this(CartableText(cartable), ArticleRequest.LoadByT3(SMFS.Client.LogedUserT3Id, cartable))
         {
-            Cartable = cartable;
         }
 
         frmRequestList(string caption, List<ArticleRequest> requests)
@@ -50,9 +49,6 @@ namespace S2K.UI.STM.Forms
             pnlBase.Controls.Add(buttons);
             CancelButton = btnClose;
         }
-
-        /// <summary>The cartable the list shows; null when it shows all the unit's requests.</summary>
-        public ArticleRequest.enumCratableType? Cartable { get; }
 
         /// <summary>The name of the cartable, as its link names it.</summary>
         internal static string CartableText(ArticleRequest.enumCratableType cartable)
