@@ -99,13 +99,14 @@ namespace Tests
 
                 // The detailed transfer's link is hidden (Visible = false in the designer code): its wired handler is called.
                 Assert.Equal(" اطلاعاتي وجود ندارد", MainWindow.Handler(f, "ni_ACC_DetailedAccountTransfer_LinkClicked").Shown.Single());
-                DB.Execute("insert into detailed_account (t3_id, rates_id, code, name, t3_code, level, type, fullcode, ten_digit_code) values (1, 7, '11', 'حساب آزمون', '001', 2, 1, '1011', '0000001011')");
+                DB.Execute("insert into detailed_account (t3_id, rates_id, code, name, t3_code, level, type, fullcode, ten_digit_code) values (1, 7, '11', 'حساب آزمون & #1', '001', 2, 1, '1011', '0000001011')");
                 Assert.Equal("آدرس سرور موجود نيست", MainWindow.Handler(f, "ni_ACC_DetailedAccountTransfer_LinkClicked").Shown.Single());
                 DB.Execute("insert into ratesplus_settings values (1, '127.0.0.1:5181')");
                 using (var api = StandIn.Start("RatesPlusApi", 5181))
                 {
                     Assert.Equal("با موفقيت انجام شد", MainWindow.Handler(f, "ni_ACC_DetailedAccountTransfer_LinkClicked").Shown.Single());
-                    Assert.Contains("name=حساب آزمون", api.Output());
+                    Assert.Contains("name=حساب آزمون & #1" + Environment.NewLine, api.Output());
+                    Assert.Contains("tenDigitcode=0000001011", api.Output());
                 }
             }
         }
@@ -181,6 +182,11 @@ namespace Tests
                 Assert.Equal(preview.Doc.Id, DB.Value("select acc_doc_id from ast_card where id=@id", "id", card.Id));
                 MainWindow.Opens<RATES.UI.ACC.RPT.PrintAccDocs>(f, "ni_AST_SaveInitialCardsDocs");
                 Assert.Equal("کارت اموالي که سند نداشته باشد وجود ندارد.", MainWindow.Message(f, "ni_AST_SaveInitialCardsDocs"));
+                // The database refuses the document: the error is shown and the link works again.
+                DB.Execute("insert into ast_card (t3_id, name) values (1, 'ميز آزمون'); alter table acc_doc add constraint no_doc check (false) not valid");
+                try { Assert.Single(MainWindow.Run(f, "ni_AST_SaveInitialCardsDocs").Shown); }
+                finally { DB.Execute("alter table acc_doc drop constraint no_doc"); }
+                Assert.True(MainWindow.Field<DevExpress.XtraNavBar.NavBarItem>(f, "ni_AST_SaveInitialCardsDocs").Enabled);
             }
         }
 

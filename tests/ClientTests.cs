@@ -17,6 +17,18 @@ namespace Tests
     /// <summary>The client's start (R1–R7): login, main window, workspace, layout, errors.</summary>
     public class ClientTests
     {
+        /// <summary>A work screen whose first disposal fails.</summary>
+        private class FailingScreen : RA.UI.Controls.BaseControl
+        {
+            bool failed;
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing && !failed) { failed = true; throw new InvalidOperationException("بستن ناموفق"); }
+                base.Dispose(disposing);
+            }
+        }
+
         [Fact]
         public void Login_RefusesNoUserAndWrongPassword_ThenTheUnitStepFailsWithDataListsError()
         {
@@ -139,6 +151,13 @@ namespace Tests
                 }
                 Assert.Null(MainWindow.Screen(f));
                 Assert.True(MainWindow.Field<Control>(f, "picEditBackground").Visible);
+                // A screen that fails while closing: the close is reported failed, with its error.
+                HELPER.ShowInMainForm(new FailingScreen());
+                using (var d = new Dialogs())
+                {
+                    Assert.False(workspace.CloseCurrentControl());
+                    Assert.Contains("بستن ناموفق", d.Shown);
+                }
             }
         }
 

@@ -33,7 +33,7 @@ namespace Tests
                     // The token comes from the portal; Mono's Process.Start cannot hand a URL to a
                     // browser, so opening the page ends in the same message here.
                     MainWindow.Run(f, "ni_BGT_Detailed");
-                    var issued = Regex.Match(standIn.Output(), "token (\\w+): unit 001, year " + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char + ", page BUDGET");
+                    var issued = Regex.Match(standIn.Output(), "token (\\w+): unit 001, year " + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char + ", page BUDGET, user " + RATES.BL.Helper.SMFS.Client.LogedUser.Name);
                     Assert.True(issued.Success, standIn.Output());
                     string page = new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString("http://127.0.0.1:5190/budget/r/budget/base/boom?P102_BOOM=" + issued.Groups[1].Value);
                     Assert.Contains("<h1>BUDGET</h1>", page);

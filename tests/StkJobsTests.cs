@@ -68,6 +68,16 @@ namespace Tests
                 DB.Execute("update import_kind set repair_quan_export=false");
                 var d = MainWindow.Run(f, "ni_STK_ExportK14", byId);
                 Assert.Equal("رسيدي با مشخصات وارد شده پيدا نشد.\nلطفا مجددا سعي کنيد", d.Shown.Single());
+                // Not found by an id, then asked for by its serial: the serial finds it.
+                int pass = 0;
+                System.Action<Form> idThenSerial = w =>
+                {
+                    if (pass++ == 2) { w.Close(); return; }
+                    ((RadioButton)w.Controls.Find(pass == 1 ? "rdoId" : "rdoSerial", true)[0]).Checked = true;
+                    ((NumericUpDown)w.Controls.Find("numValue", true)[0]).Value = pass == 1 ? int.MaxValue : System.Convert.ToInt32(DB.Value("select serial from goods_import where id=@id", "id", purchase));
+                    ((Button)w.Controls.Find("btnOK", true)[0]).PerformClick();
+                };
+                Assert.Equal("UC_STK_ImportModifer", MainWindow.Outcome(f, "ni_STK_ExportK7", idThenSerial));
             }
         }
 

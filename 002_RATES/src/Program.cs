@@ -149,7 +149,8 @@ namespace RATES
             try
             {
                 Ver = Application.ProductVersion;
-                byte.TryParse((System.Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(AssemblyDescriptionAttribute)) as AssemblyDescriptionAttribute).Description, out patch);
+                if (!byte.TryParse((System.Attribute.GetCustomAttribute(System.Reflection.Assembly.GetExecutingAssembly(), typeof(AssemblyDescriptionAttribute)) as AssemblyDescriptionAttribute).Description, out patch))
+                    patch = 1;
                 SMFS.SetClientVer(Ver, patch);
             }
             catch (Exception ex)

@@ -393,6 +393,8 @@ namespace RATES
                     SolidBrush brush = new SolidBrush(clr);
                     Rectangle rectt = rect;
                     g.FillRectangle(brush, rectt);
+                    brush.Dispose();
+                    g.Dispose();
                     if (itemIndex == list.Images.Count - 1)
                         list.Images.RemoveAt(itemIndex);
                     list.Images.Add(b);

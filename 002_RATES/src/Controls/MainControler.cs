@@ -157,6 +157,8 @@ namespace RATES.Controls
                     setnavDatasource();
                     setControlToPnl(control);
                 }
+                control.EV_ClosedReporter -= control_EV_ClosedReporter;
+                control.EV_LableChagedReporter -= control_EV_LableChagedReporter;
                 control.EV_ClosedReporter += new RA.UI.ControlClosedHandler(control_EV_ClosedReporter);
                 control.EV_LableChagedReporter += new EventHandler(control_EV_LableChagedReporter);
                 Visible = OpenedControls.Count > 0;
@@ -180,6 +182,12 @@ namespace RATES.Controls
                     pnl.Controls.Add(cur);
                 else
                     Visible = false;
+                // A failed window other than the one put back leaves the list, and the navigator
+                // goes on with the one put back.
+                if (control != cur)
+                    OpenedControls.Remove(control);
+                setnavDatasource();
+                control = cur;
             }
             if (TopLevelControl is BaseForm)
                 (TopLevelControl as BaseForm).WaitForm().Stop();
@@ -279,8 +287,13 @@ namespace RATES.Controls
                     }
                 }
             }
-            catch
+            catch (Exception EX)
             {
+                // A window that fails while closing is reported and counts as not closed, so
+                // close-all stops instead of asking the same window again.
+                closingMode = false;
+                CallSendError(EX.Message);
+                return false;
             }
             closingMode = false;
             if (active != null)

@@ -241,13 +241,13 @@ namespace RATES.Forms
             {
                 if (File.Exists(bkFile))
                 {
-                    // The stored background file is copied to a temp file before loading, because
-                    // Image.FromFile keeps its source file locked while the image lives. Loading
-                    // the stored file directly would make the later save to the same path in
-                    // SaveLayout fail.
+                    // The stored background file is copied to a temp file, and the image is read
+                    // from the copy's bytes: Image.FromFile would keep its file locked while the
+                    // image lives, so the later save in SaveLayout, or the next load's copy over
+                    // the temp file, would fail.
                     string tempFileName = Path.GetTempPath() + "\\RATES.FrmMainV40.ini" + Path.GetExtension(bkFile);
                     File.Copy(bkFile, tempFileName, true);
-                    picEditBackground.Image = Image.FromFile(tempFileName);
+                    picEditBackground.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(tempFileName)));
 
                     return true;
                 }
@@ -703,7 +703,7 @@ namespace RATES.Forms
                 case DialogResult.Abort:
                     List<RATES.BL.AST.AST_CardRPTBase> fordataSource = myControl.SelectedDatdForEdit();
                     if (fordataSource.Count <= 0) return;
-                    StopWaitCu();
+                    StartWaitCu();
                     try
                     {
                         RATES.UI.AST.Controls.UC_AST_ChangeLocation UC_Items = new RATES.UI.AST.Controls.UC_AST_ChangeLocation();
@@ -726,7 +726,7 @@ namespace RATES.Forms
                 case DialogResult.Retry:
                     List<long> data = myControl.SelectedIdsForEdit();
                     if (data.Count <= 0) return;
-                    StopWaitCu();
+                    StartWaitCu();
                     try
                     {
                         // A new control is made for the chosen ids instead of the cached one, so

@@ -627,9 +627,10 @@ namespace RATES.Forms
                     }
                     if (fe.ShowDialog(this) == DialogResult.OK)
                     {
-                        // Only one of serial or id is set on each pass. Both keep their values
-                        // from earlier passes, so a retry can still see the previous pass's value
-                        // in the other field.
+                        // Only one of serial or id is set on each pass; the other is cleared, so a
+                        // retry does not see the previous pass's value in it.
+                        serial = 0;
+                        id = 0;
                         if (fe.BySerial)
                             serial = fe.SelectedSerial;
                         else

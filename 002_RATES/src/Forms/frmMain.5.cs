@@ -402,6 +402,7 @@ namespace RATES.Forms
                                     // otherwise be started twice.
                                     StopWaitCu();
                                     ni_STK_SaveImportDocs.Enabled = true;
+                                    f.Dispose();
                                     ni_STK_SaveImportDocs_LinkClicked(sender, e);
                                     // Returning here skips the shared cleanup below, which the
                                     // recursive call has already done. Running it again would stop
@@ -416,6 +417,7 @@ namespace RATES.Forms
                 // This also covers the Cancel and "not posted" paths, so edits made inside the
                 // list are kept in every outcome.
                 listForCacheLocal = f.Data();
+                f.Dispose();
             }
             catch (Exception ex)
             {
@@ -835,6 +837,7 @@ namespace RATES.Forms
             _frm.Text = ni_STM_RequestsList.Caption;
             _frm.eventEdit += frmRequestList_eventEdit;
             _frm.ShowDialog();
+            _frm.Dispose();
 
         }
 

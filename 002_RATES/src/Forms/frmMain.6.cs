@@ -644,7 +644,7 @@ namespace RATES.Forms
         #region AST
 
         /// <summary>
-        /// Unlike the other guarded links, this one has no try/catch around AST_SendInitialDoc.
+        /// Like the other guarded links, a failed send is shown and the link works again.
         /// </summary>
         private void ni_AST_SaveInitialCardsDocs_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
@@ -654,7 +654,14 @@ namespace RATES.Forms
             StartWaitCu();
             ni_AST_SaveInitialCardsDocs.Enabled = false;
 
-            AST_SendInitialDoc();
+            try
+            {
+                AST_SendInitialDoc();
+            }
+            catch (Exception ex)
+            {
+                CallSendError(ex);
+            }
 
             StopWaitCu();
             ni_AST_SaveInitialCardsDocs.Enabled = true;
@@ -939,7 +946,7 @@ namespace RATES.Forms
                 if (r == null)
                     return;
 
-                StopWaitCu();
+                StartWaitCu();
                 try
                 {
                     // The document is opened by the row's DId in a new UC_ACC_Extra shown by the

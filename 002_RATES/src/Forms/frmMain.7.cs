@@ -401,11 +401,11 @@ namespace RATES.Forms
                     CallSendMessage("آدرس سرور موجود نيست");
                     return;
                 }
-                WebClient webClient = new WebClient();
+                using (WebClient webClient = new WebClient())
                 foreach (RATES.BL.DetailedAccountTransfer rd in ratesDetailedAccounts)
                 {
                     var encoding = Encoding.UTF8;
-                    byte[] responseData = webClient.DownloadData("http://" + serverAddresAPI + "/Api/Accounting/ratesDetailedAccount/AddRatesDetailedAccountTemp?connectionString=" + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char+ "&ratesId=" + rd.RatesId + "&code=" + rd.Code + "&name=" + rd.Name  + "&t3code=" + rd.T3Code +  "&level=" + rd.Level + "&type=" + rd.Type + "&fullcode=" + rd.Fullcode + "&tenDigitcode=" + rd.TenDigitcode);
+                    byte[] responseData = webClient.DownloadData("http://" + serverAddresAPI + "/Api/Accounting/ratesDetailedAccount/AddRatesDetailedAccountTemp?connectionString=" + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char+ "&ratesId=" + rd.RatesId + "&code=" + Uri.EscapeDataString(rd.Code) + "&name=" + Uri.EscapeDataString(rd.Name)  + "&t3code=" + Uri.EscapeDataString(rd.T3Code) +  "&level=" + rd.Level + "&type=" + rd.Type + "&fullcode=" + Uri.EscapeDataString(rd.Fullcode) + "&tenDigitcode=" + Uri.EscapeDataString(rd.TenDigitcode));
                     var s = encoding.GetString(responseData);
                 }
                 StopWaitForm();
@@ -686,7 +686,7 @@ namespace RATES.Forms
             var responseText = "";
             HttpWebRequest request;
 
-            String json = "{ \"UnitCode\": \""+ Client.LogedUserT3.Code +"\", \"UserName\": \"ADMIN\", \"FiscalYear\": \""+ Client.CurrenClientYear4Char +"\",\"PageAlias\":\""+RequestPage+"\"}";
+            String json = "{ \"UnitCode\": \""+ Client.LogedUserT3.Code +"\", \"UserName\": \""+ System.Web.HttpUtility.JavaScriptStringEncode(Client.LogedUser.Name) +"\", \"FiscalYear\": \""+ Client.CurrenClientYear4Char +"\",\"PageAlias\":\""+RequestPage+"\"}";
 
 
             request = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["BudgetPortal"] + "/budget/Token/getToken");

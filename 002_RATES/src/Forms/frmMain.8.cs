@@ -120,7 +120,8 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                new frm_STK_EnumerateArticlescourse().ShowDialog();
+                using (var courseList = new frm_STK_EnumerateArticlescourse())
+                    courseList.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -809,6 +810,7 @@ namespace RATES.Forms
             SSV3.fYear = SMFS.Client.CurrenClientYear4Char;
             StopWaitCu();
             SSV3.ShowDialog();
+            SSV3.Dispose();
         }
         
         private void Show_ShowCoding()
@@ -903,13 +905,14 @@ namespace RATES.Forms
                     {
                         try
                         {
-                            // If the delete throws, the timer is not restarted and this cleanup
-                            // stops until the next launch.
+                            // If the delete throws, the timer is restarted all the same, so the
+                            // cleanup is tried again.
                             ReportBuilder.DeleteFailedReport((DateTime)Date.AddDays(-3));
                             t_StopReport.Start();
                         }
                         catch
                         {
+                            t_StopReport.Start();
                         }
                     }
                     else
