@@ -51,9 +51,13 @@ namespace Tests
         public void FolderWithoutServiceExe_IsRefusedWithMessage()
         {
             File.WriteAllText(Path.Combine(folder, "Other.exe"), "other");
+            Exception unhandled = null;
+            System.Threading.ThreadExceptionEventHandler crash = (s, e) => { unhandled = e.Exception; System.Windows.Forms.Application.Exit(); };
+            System.Windows.Forms.Application.ThreadException += crash;
             using (var dialogs = new Dialogs())
             {
-                try { RunProgram(); } catch (System.Reflection.TargetInvocationException) { }
+                try { RunProgram(); } finally { System.Windows.Forms.Application.ThreadException -= crash; }
+                Assert.Null(unhandled);
                 Assert.Contains("مسير سرويس برنامه ها معتبر نيست", dialogs.Shown);
             }
             Assert.False(Directory.Exists(Path.Combine(folder, "Update Files To 5019")));

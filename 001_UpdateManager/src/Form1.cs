@@ -21,7 +21,11 @@ namespace UpdateManager
             //Get RateSign Service Process Path
             string RateSignServiceExePath = GetAPSPath();
             if (RateSignServiceExePath == String.Empty)
-                throw new Exception("امكان اجراي نرم افزار به روز رسان وجود ندارد");
+            {
+                MessageBox.Show(this, "امكان اجراي نرم افزار به روز رسان وجود ندارد");
+                Close();
+                return;
+            }
             //پيدا كردن مسيرها
             string strRateSignPath = RateSignServiceExePath + @"\Config";
             // The service path already ends in a backslash, so C:\Svc\ gives C:\Svc\Update Files
@@ -57,7 +61,7 @@ namespace UpdateManager
                 Close();
                 return;
             }
-            // A failed write is only reported; the next step still tries to start UpdaterCore.exe.
+            // A failed write stops the update, so no stale or missing UpdaterCore.exe is started.
             try
             {
                 //Copy Updater Core
@@ -65,7 +69,9 @@ namespace UpdateManager
             }
             catch (Exception ex)
             {
-                MessageBox.Show(this, ex.ToString(), "خطا در به روز رساني 001", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, ex.ToString(), "خطا در به روز رساني 001", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
+                return;
             }
             try
             {
@@ -80,18 +86,20 @@ namespace UpdateManager
                     Thread.Sleep(100);
                     Application.DoEvents();
                 }
-                // Closes only after the updater exits; if it cannot be started, the form stays
-                // open.
+                // Closes only after the updater exits; if it cannot be started, the error is
+                // shown and the form closes.
                 Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.ToString(), "خطا در به روز رساني 002", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                Close();
             }
         }
 
         /// <summary>
         /// Writes to a temp file first, then moves it into place. File.Move throws when the target
-        /// already exists, so the fallback copy overwrites it and the temp file stays behind.
+        /// already exists, so the fallback copy overwrites it and the temp file is deleted.
         /// </summary>
         private static void WriteFileBytes(string nampathandNamee, Byte[] data)
         {
@@ -109,6 +117,7 @@ namespace UpdateManager
             catch
             {
                 File.Copy(s, nampathandNamee, true);
+                File.Delete(s);
                 Application.DoEvents();
             }
         }
@@ -123,11 +132,9 @@ namespace UpdateManager
             string P = string.Empty;
             try
             {
-                var sk = Registry.LocalMachine.OpenSubKey("SYSTEM")
-                    .OpenSubKey("CurrentControlSet")
-                    .OpenSubKey("Services")
-                    .OpenSubKey("RATES_APS_Service");
+                var sk = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\RATES_APS_Service");
                 var value = sk.GetValue("ImagePath");
+                sk.Close();
                 if (value != null)
                     P = value.ToString();
                 else
