@@ -697,14 +697,14 @@ namespace RATES.Forms
             barAndDockingController1.AppearancesDocking.PanelCaption.Options.UseTextOptions = true;
             barAndDockingController1.AppearancesDocking.PanelCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             barAndDockingController1.PropertiesBar.AllowLinkLighting = false;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
+            InitializeBarsAndDocks();
+            InitializeOrgAndStockMenus();
+            InitializeStockAndFinanceMenus();
+            InitializeDocumentSalaryAndAssetMenus();
+            InitializeAssetAnalysisAndAuditMenus();
+            InitializeBalanceFundsAndBudgetMenus();
+            InitializeCreditBookAndSystemMenus();
+            InitializeRequestMenusAndWorkspace();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace RATES.Forms
 {
     public partial class frmMain : RA.UI.Forms.BaseForm
     {
-        private void InitializeComponentPart6()
+        private void InitializeAssetAnalysisAndAuditMenus()
         {
             this.ni_PS_ASTCardFinalCords.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.ni_PS_RptASTCardsWithDoc_LinkClicked);
             // 

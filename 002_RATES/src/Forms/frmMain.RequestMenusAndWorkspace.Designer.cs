@@ -13,7 +13,7 @@ namespace RATES.Forms
         /// <summary>
         /// Ends the layout setup; child z-order is set before any layout resumes.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeRequestMenusAndWorkspace()
         {
             this.rTab_REQ.Btn.Dock = DockStyle.Top;
             this.rTab_REQ.Btn.ImageIndex = 6;

@@ -30,7 +30,7 @@ namespace RATES.Forms
 {
   partial class frmMain
   {
-    private void InitializeComponentPart7()
+    private void InitializeBalanceFundsAndBudgetMenus()
     {
       // 
       // navBarControl_12

@@ -5,7 +5,7 @@ namespace RATES.Forms
 {
     partial class frmMain
     {
-        private void InitializeComponentPart2()
+        private void InitializeBarsAndDocks()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.barMgrFrmMain.Bars.AddRange(new DevExpress.XtraBars.Bar[] {

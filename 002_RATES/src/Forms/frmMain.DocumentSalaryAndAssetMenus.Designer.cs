@@ -2,7 +2,7 @@ namespace RATES.Forms
 {
     public partial class frmMain : RA.UI.Forms.BaseForm
     {
-        private void InitializeComponentPart5()
+        private void InitializeDocumentSalaryAndAssetMenus()
         {
             ni_ACC_SetTickForDoc.Hint = "ويرايش تنظيمات سند نقدي";
             ni_ACC_SetTickForDoc.Name = "ni_ACC_SetTickForDoc";

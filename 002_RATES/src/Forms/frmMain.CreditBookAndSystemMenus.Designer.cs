@@ -8,7 +8,7 @@ namespace RATES.Forms
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeCreditBookAndSystemMenus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.ni_CRDT_RPT_ANALYSIS_APSDetail.Name = "ni_CRDT_RPT_ANALYSIS_APSDetail";

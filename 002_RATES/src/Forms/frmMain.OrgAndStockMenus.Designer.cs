@@ -24,7 +24,7 @@ namespace RATES.Forms
         /// Builds the dashboard, HR and stock menus; each nav bar starts at y 32, below the
         /// 30-pixel tab button at y 2.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeOrgAndStockMenus()
         {
             nav_BFS_Dashboard.Appearance.GroupHeader.Options.UseTextOptions = true;
             nav_BFS_Dashboard.Appearance.GroupHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

@@ -81,7 +81,7 @@ namespace RATES.Forms
         /// that group's ItemLinks, so items added to Items but not linked stay out of the menu.
         /// ni_STK_ExportImportList and ni_STK_ImportExportList run the same click handler.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeStockAndFinanceMenus()
         {
             ni_STK_GoodsBarcode.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(ni_STK_GoodsBarcode_LinkClicked);
             // 
