@@ -11,16 +11,16 @@ namespace Tests
         [Fact]
         public void EncryptedText_DecryptsBackWithSamePhrase()
         {
-            var cipher = ClassControl.EnClassed("سلام RATES", "phrase", Salt, Hash, 2, Vector, 256);
+            var cipher = ClassControl.Encrypt("سلام RATES", "phrase", Salt, Hash, 2, Vector, 256);
             Assert.NotEqual("سلام RATES", cipher);
-            Assert.Equal("سلام RATES", ClassControl.DeClassed(cipher, "phrase", Salt, Hash, 2, Vector, 256));
+            Assert.Equal("سلام RATES", ClassControl.Decrypt(cipher, "phrase", Salt, Hash, 2, Vector, 256));
         }
 
         [Fact]
         public void WrongPhrase_Throws()
         {
-            var cipher = ClassControl.EnClassed("secret text", "phrase", Salt, Hash, 2, Vector, 256);
-            Assert.ThrowsAny<Exception>(() => ClassControl.DeClassed(cipher, "other", Salt, Hash, 2, Vector, 256));
+            var cipher = ClassControl.Encrypt("secret text", "phrase", Salt, Hash, 2, Vector, 256);
+            Assert.ThrowsAny<Exception>(() => ClassControl.Decrypt(cipher, "other", Salt, Hash, 2, Vector, 256));
         }
     }
 }

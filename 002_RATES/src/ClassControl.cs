@@ -15,14 +15,14 @@ namespace RATES
         /// from the phrase, ASCII salt and iteration count. keySize is in bits, so 256 gives a
         /// 32-byte key. The initVector must be ASCII and of block length, or key creation fails.
         /// </summary>
-        public static string EnClassed(string plainText, string pPPhrase, string saltValue, string hashAlgorithm, int pPIterations, string initVector, int keySize)
+        public static string Encrypt(string plainText, string passPhrase, string saltValue, string hashAlgorithm, int passwordIterations, string initVector, int keySize)
         {
             try
             {
                 byte[] initVectorBytes = Encoding.ASCII.GetBytes(initVector);
                 byte[] saltValueBytes = Encoding.ASCII.GetBytes(saltValue);
                 byte[] plainTextBytes = Encoding.UTF8.GetBytes(plainText);
-                PasswordDeriveBytes password = new PasswordDeriveBytes(pPPhrase, saltValueBytes, hashAlgorithm, pPIterations);
+                PasswordDeriveBytes password = new PasswordDeriveBytes(passPhrase, saltValueBytes, hashAlgorithm, passwordIterations);
                 byte[] keyBytes = password.GetBytes(keySize / 8);
                 using (RijndaelManaged symmetricKey = new RijndaelManaged())
                 {
@@ -46,18 +46,18 @@ namespace RATES
         }
 
         /// <summary>
-        /// The reverse of EnClassed. Every parameter must match the encryption call, or the padding
+        /// The reverse of Encrypt. Every parameter must match the encryption call, or the padding
         /// check throws. Plaintext is never longer than the ciphertext, so a buffer of that size
         /// suffices.
         /// </summary>
-        public static string DeClassed(string cipherText, string pPPhrase, string saltValue, string hashAlgorithm, int pPIterations, string initVector, int keySize)
+        public static string Decrypt(string cipherText, string passPhrase, string saltValue, string hashAlgorithm, int passwordIterations, string initVector, int keySize)
         {
             try
             {
                 byte[] initVectorBytes = Encoding.ASCII.GetBytes(initVector);
                 byte[] saltValueBytes = Encoding.ASCII.GetBytes(saltValue);
                 byte[] cipherTextBytes = Convert.FromBase64String(cipherText);
-                PasswordDeriveBytes password = new PasswordDeriveBytes(pPPhrase, saltValueBytes, hashAlgorithm, pPIterations);
+                PasswordDeriveBytes password = new PasswordDeriveBytes(passPhrase, saltValueBytes, hashAlgorithm, passwordIterations);
                 byte[] keyBytes = password.GetBytes(keySize / 8);
                 using (RijndaelManaged symmetricKey = new RijndaelManaged())
                 {
