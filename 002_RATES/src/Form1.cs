@@ -19,7 +19,7 @@ namespace RATES
             // Sample payload with three STKUSER entries, each carrying a PId and an FN, in the
             // shape GetFromXML expects.
             var s = "<ALLSTKUSERS><STKUSER><PId>63</PId><FN>کاربر مدير سيستم</FN></STKUSER><STKUSER><PId>2924</PId><FN>کاربر نمونه يک</FN></STKUSER><STKUSER><PId>37857</PId><FN>کاربر نمونه دو</FN></STKUSER></ALLSTKUSERS>";
-            var rslt = GetFromXML(s);
+            GetFromXML(s);
         }
 
         /// <summary>

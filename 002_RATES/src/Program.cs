@@ -59,7 +59,7 @@ namespace RATES
                         RATES.Forms.frmMain frmMain = new RATES.Forms.frmMain();
                         // Application.Run may be called again in the same thread here, because
                         // each previous message loop has already ended.
-                        Application.Run(frmMain.SetSkinToForm(null) as Form);
+                        Application.Run(frmMain.SetSkinToForm(null));
                         // Failures while clearing the user are ignored so that they cannot block
                         // the year switch or exit.
                         try { Personnel.SetLogedUser(null); }
@@ -122,11 +122,11 @@ namespace RATES
                     ErrorReporter.SaveError(ex);
                     PersianMB.ShowMessage(null, ex.Message);
                 }
-                catch (Exception exx)
+                catch (Exception reportFailure)
                 {
                     try
                     {
-                        PersianMB.ShowMessage(null, exx.Message);
+                        PersianMB.ShowMessage(null, reportFailure.Message);
                         PersianMB.ShowMessage(null, ex.Message);
                     }
                     catch
@@ -155,10 +155,9 @@ namespace RATES
             }
             catch (Exception ex)
             {
-                string msg = ex.Message;
                 // Rethrown with the original message and the full stack text, separated by blank
                 // lines, so the user sees both.
-                throw new Exception(string.Format("خطاي ناشناخته در هنگام بارگزاري فايل ها،{0}لطفا مجددا سعي کنيد{0}{1}{0}{0}{2}", Environment.NewLine, msg, ex.ToString()));
+                throw new Exception(string.Format("خطاي ناشناخته در هنگام بارگزاري فايل ها،{0}لطفا مجددا سعي کنيد{0}{1}{0}{0}{2}", Environment.NewLine, ex.Message, ex.ToString()));
             }
         }
     }

@@ -391,8 +391,7 @@ namespace RATES
                     Graphics g = Graphics.FromImage(b);
                     Rectangle rect = new Rectangle(7, 7, 8, 8);
                     SolidBrush brush = new SolidBrush(clr);
-                    Rectangle rectt = rect;
-                    g.FillRectangle(brush, rectt);
+                    g.FillRectangle(brush, rect);
                     brush.Dispose();
                     g.Dispose();
                     if (itemIndex == list.Images.Count - 1)

@@ -474,7 +474,7 @@ namespace RATES.Controls
         #region loNav_Properties_EditValueChanged
         void loNav_Properties_EditValueChanged(object sender, EventArgs e)
         {
-            BaseControl bc = new BaseControl();
+            BaseControl bc;
             // Item changes made by this class are ignored while changeControlMode is set, so only
             // a user's pick from the list activates a window.
             if ((changeControlMode || (bc = loNav.EditValue as BaseControl) == null))
