@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The ACC tab (A1–A6), from the main window.</summary>
+    /// <summary>The ACC tab, from the main window.</summary>
     public class AccJobsTests
     {
         [Fact]

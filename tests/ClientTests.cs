@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The client's start (R1–R7): login, main window, workspace, layout, errors.</summary>
+    /// <summary>The client's start: login, main window, workspace, layout, errors.</summary>
     public class ClientTests
     {
         /// <summary>A work screen whose first disposal fails.</summary>

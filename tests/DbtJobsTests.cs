@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The DBT tab (D1–D2), from the main window; the budget portal runs as its stand-in.</summary>
+    /// <summary>The DBT tab, from the main window; the budget portal runs as its stand-in.</summary>
     public class DbtJobsTests
     {
         [Fact]

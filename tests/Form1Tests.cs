@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>R11: Form1.GetFromXML turns an XML list of STKUSER into objects.</summary>
+    /// <summary>Form1.GetFromXML turns an XML list of STKUSER into objects.</summary>
     public class Form1Tests
     {
         [Fact]

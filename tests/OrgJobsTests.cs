@@ -2,7 +2,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The ORG tab (O1): org chart, unit heads, cost centres, personnel editor.</summary>
+    /// <summary>The ORG tab: org chart, unit heads, cost centres, personnel editor.</summary>
     public class OrgJobsTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The STK tab (S1–S7) and the REQ tab (Q1), from the main window.</summary>
+    /// <summary>The STK tab and the REQ tab, from the main window.</summary>
     public class StkJobsTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The SYS tab's jobs (R8–R10) and the colour popup (R13), from the main window.</summary>
+    /// <summary>The SYS tab's jobs and the colour popup, from the main window.</summary>
     public class SysJobsTests
     {
         [Fact]

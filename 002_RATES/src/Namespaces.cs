@@ -1,5 +1,5 @@
-// Namespaces that first-commit files import (using) but from which they use no type. An empty
-// declaration is all a using directive needs; their classes are not part of the first commit.
+// Namespaces that the client's files import (using) but from which they use no type. An empty
+// declaration is all a using directive needs; their classes are not part of this project.
 // (An empty namespace is not seen outside its assembly, so the DevExpress ones are declared here too.)
 namespace DBA { }
 namespace DevExpress.Data.Helpers { }
