@@ -118,8 +118,7 @@ namespace DevExpress.XtraBars
             {
                 ToolStripItem entry = GetController().PropertiesBar.AllowLinkLighting ? (ToolStripItem)new ToolStripButton() : new ToolStripLabel();
                 entry.Tag = link.Item;
-                BarItem item = link.Item;
-                entry.Click += (s, e) => item.RaiseItemClick();
+                entry.Click += (s, e) => link.Item.RaiseItemClick();
                 UpdateEntry(entry);
                 strip.Items.Add(entry);
             }

@@ -194,23 +194,22 @@ namespace DevExpress.XtraEditors
                 editorButton.Changed += EditorButton_Changed;
                 if (editorButton.Kind == ButtonPredefines.Combo)
                     continue;
-                EditorButton eb = editorButton;
                 Button button = new Button();
-                button.Tag = eb;
-                button.Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right;
-                button.Width = eb.Width > 0 ? eb.Width : 22;
-                button.Text = ButtonText(eb);
-                button.Image = eb.Image;
+                button.Tag = editorButton;
+                button.Dock = editorButton.IsLeft ? DockStyle.Left : DockStyle.Right;
+                button.Width = editorButton.Width > 0 ? editorButton.Width : 22;
+                button.Text = ButtonText(editorButton);
+                button.Image = editorButton.Image;
                 button.ImageAlign = ContentAlignment.MiddleCenter;
-                button.Enabled = eb.Enabled;
-                button.Visible = eb.Visible;
+                button.Enabled = editorButton.Enabled;
+                button.Visible = editorButton.Visible;
                 button.TabStop = false;
-                if (eb.Appearance != null)
-                    eb.Appearance.ApplyTo(button);
-                button.Click += (s, e) => Press(eb);
+                if (editorButton.Appearance != null)
+                    editorButton.Appearance.ApplyTo(button);
+                button.Click += (s, e) => Press(editorButton);
                 Controls.Add(button);
-                if (!string.IsNullOrEmpty(eb.ToolTip))
-                    buttonTips.SetToolTip(button, eb.ToolTip);
+                if (!string.IsNullOrEmpty(editorButton.ToolTip))
+                    buttonTips.SetToolTip(button, editorButton.ToolTip);
             }
             list.BringToFront();
 

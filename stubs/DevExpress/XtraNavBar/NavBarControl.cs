@@ -137,8 +137,7 @@ namespace DevExpress.XtraNavBar
                 header.BackColor = SystemColors.ControlLight;
                 header.Cursor = Cursors.Hand;
                 Appearance.GroupHeader.ApplyTo(header);
-                NavBarGroup clicked = group;
-                header.Click += (s, e) => clicked.Expanded = !clicked.Expanded;
+                header.Click += (s, e) => group.Expanded = !group.Expanded;
                 tips.SetToolTip(header, group.Hint);
                 AddRow(header);
                 if (!group.Expanded)
@@ -161,8 +160,7 @@ namespace DevExpress.XtraNavBar
                     label.ForeColor = SystemColors.HotTrack;
                     label.Cursor = Cursors.Hand;
                     Appearance.Item.ApplyTo(label);
-                    NavBarItemLink clickedLink = link;
-                    label.Click += (s, e) => clickedLink.Item.RaiseLinkClicked(clickedLink);
+                    label.Click += (s, e) => link.Item.RaiseLinkClicked(link);
                     UpdateLink(label);
                     AddRow(label);
                 }
@@ -214,7 +212,7 @@ namespace DevExpress.XtraNavBar
                 int height;
                 NavBarGroupControlContainer container = row as NavBarGroupControlContainer;
                 if (container != null)
-                    height = ((NavBarGroup)FindGroup(container)).GroupClientHeight;
+                    height = FindGroup(container).GroupClientHeight;
                 else
                 {
                     AppearanceObject appearance = row is LinkRow ? Appearance.Item : Appearance.GroupHeader;
