@@ -30,7 +30,6 @@ using RATES.UI.STK.Forms;
 using RATES.UI.STK.Helper;
 using RATES.BL.AccUse.UC_ACC.Payment;
 using RATES.BL.STK.Domains;
-using RATES.UI;
 using RATES.UI.CRDT.Helper;
 using RATES.UI.AccUse.UC_ACC.Payment;
 
@@ -178,9 +177,8 @@ namespace RATES.Forms
             try
             {
                 // Each click gets a new creator, so settings never carry over from an earlier
-                // report. Client.LogedUserT3 is cast with "as", so the creator receives null when
-                // the logged-in value is not a RATES.BL.ORG.T3.
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                // report.
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 4
 
@@ -202,7 +200,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT1DetaildMode = true
 
@@ -219,7 +217,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT2DetaildMode = true
 
@@ -236,7 +234,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT3DetaildMode = true
 
@@ -253,7 +251,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedCCDetaildMode = true
 
@@ -270,7 +268,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedPrjDetaildMode = true
 
@@ -287,7 +285,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT2MDetaildMode = true
 
@@ -304,7 +302,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT2RDetaildMode = true
 
@@ -322,7 +320,7 @@ namespace RATES.Forms
             try
             {
                 // This link is named T2P, but the flag it sets is IsMergedT2BDetaildMode.
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMergedT2BDetaildMode = true
 
@@ -343,7 +341,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     IsMonthDocReport = true
 
@@ -367,7 +365,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 1,
                     NEachDoc = true
@@ -384,7 +382,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 2,
                     NEachDoc = true
@@ -401,7 +399,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 3,
                     NEachDoc = true
@@ -418,7 +416,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 4,
                     NEachDoc = true
@@ -439,7 +437,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 3,
                     NT1 = true,
@@ -460,7 +458,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 1,
                     NDayBook = true,
@@ -482,7 +480,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3 as RATES.BL.ORG.T3)
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(Client.LogedUserT3)
                 {
                     Clevel = 3,
                     NDayBook = true,
@@ -730,9 +728,9 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                // K0 passes ImportKind.InitalGoods. This is a different value from the
+                // K0 passes ImportKind.InitialGoods. This is a different value from the
                 // MojoodiAvalDore used by K1 and by the initial-stock links.
-                Show_ImportGoods(ImportKind.InitalGoods);
+                Show_ImportGoods(ImportKind.InitialGoods);
             }
             catch (Exception ex)
             {

@@ -263,9 +263,9 @@ namespace RATES.Forms
         /// Each new editor removes itself from the open list when it is disposed; without that
         /// handler a closed editor would still be matched by id and reactivated.
         /// </summary>
-        private RATES.UI.ACC.Controls.UC_ACC_ShablonEditor ACC_ShablonEditor(RATES.BL.Acc.DocShablon soblon)
+        private RATES.UI.ACC.Controls.UC_ACC_ShablonEditor ACC_ShablonEditor(RATES.BL.Acc.DocShablon shablon)
         {
-            var w = new RATES.UI.ACC.Controls.UC_ACC_ShablonEditor(soblon);
+            var w = new RATES.UI.ACC.Controls.UC_ACC_ShablonEditor(shablon);
             w.Disposed += _ACC_ShablonEditor_Disposed;
             ListOfOpenShoblons().Add(w);
             return w;
@@ -295,9 +295,9 @@ namespace RATES.Forms
         /// Screens for using a template are tracked but never looked up for reuse, so each call
         /// opens a new one.
         /// </summary>
-        private RATES.UI.ACC.Controls.UC_ACC_UseShablon ACC_UseShablon(RATES.BL.Acc.DocShablon soblon)
+        private RATES.UI.ACC.Controls.UC_ACC_UseShablon ACC_UseShablon(RATES.BL.Acc.DocShablon shablon)
         {
-            var w = new RATES.UI.ACC.Controls.UC_ACC_UseShablon(soblon);
+            var w = new RATES.UI.ACC.Controls.UC_ACC_UseShablon(shablon);
             w.Disposed += _ACC_UseShablon_Disposed;
             ListOfOpenUseShablon().Add(w);
             return w;
@@ -336,8 +336,7 @@ namespace RATES.Forms
         private void CreateInverseDoc()
         {
             var s = new RATES.UI.ACC.Forms.frm_ACC_SelectDocForReverse();
-            var r = s.ShowDialog(this);
-            if (r != DialogResult.OK) return;
+            if (s.ShowDialog(this) != DialogResult.OK) return;
             BL.Acc.AccDoc doc = s.GetSelectedDoc();
             if (doc != null && doc.T3Id == SMFS.Client.LogedUserT3Id && doc.T3Id == doc.T3IdOrg)
                 mainController1.ActiveBaseControl(new RATES.UI.ACC.Controls.UC_ACC_DocCreator(BL.Acc.AccDoc.CreateDocInverse(doc)));
@@ -585,9 +584,9 @@ namespace RATES.Forms
             UC_STK_ImportGoods_SetFeeControls().Add(g);
             mainController1.ActiveBaseControl(g);
         }
-        private void OpenUrl(string U)
+        private void OpenUrl(string url)
         {
-            System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo(U);
+            System.Diagnostics.ProcessStartInfo sInfo = new System.Diagnostics.ProcessStartInfo(url);
             System.Diagnostics.Process.Start(sInfo);
         }
 

@@ -159,11 +159,11 @@ namespace RATES.Forms
         /// </summary>
         private int SaveLayout()
         {
-            int FailedCount = 0;
+            int SavedCount = 0;
             try
             {
                 vTAB_ALLSystem.SaveLayout(getFormSetupFileFullName(layoutType.VerticalScrol));
-                FailedCount++;
+                SavedCount++;
             }
             catch (Exception e)
             {
@@ -173,7 +173,7 @@ namespace RATES.Forms
             try
             {
                 FRTPro.SaveData(FRTPro.FileType.frm, this, getFormSetupFileFullName(layoutType.FormSize));
-                FailedCount++;
+                SavedCount++;
             }
             catch (Exception e)
             {
@@ -183,7 +183,7 @@ namespace RATES.Forms
             try
             {
                 FRTPro.SaveData(FRTPro.FileType.barm, barMgrFrmMain, getFormSetupFileFullName(layoutType.BarManager));
-                FailedCount++;
+                SavedCount++;
             }
             catch (Exception e)
             {
@@ -193,7 +193,7 @@ namespace RATES.Forms
             try
             {
                 FRTPro.SaveData(FRTPro.FileType.docm, dockManager1, getFormSetupFileFullName(layoutType.DocManager));
-                FailedCount++;
+                SavedCount++;
             }
             catch (Exception e)
             {
@@ -208,7 +208,7 @@ namespace RATES.Forms
                 {
                     mustSavePic = false;
                     picEditBackground.Image.Save(getFormSetupFileFullName(layoutType.BackGround));
-                    FailedCount++;
+                    SavedCount++;
                 }
             }
             catch (Exception e)
@@ -216,7 +216,7 @@ namespace RATES.Forms
                     ErrorReporter.SaveError(e);
             }
 
-            return FailedCount;
+            return SavedCount;
         }
         /// <summary>
         /// Returns how many of the three settings files (form size, bar manager, dock manager)
@@ -373,7 +373,7 @@ namespace RATES.Forms
             }
             // Every outcome (saved, nothing to report, or an error) ends in one message box before
             // the wait form is closed.
-            int x = (int)EV_SendMessage(this, MessageStr, MessageType.OK);
+            EV_SendMessage(this, MessageStr, MessageType.OK);
             StopWaitForm();
         }
         private void SaveFormLayouts()
@@ -440,7 +440,7 @@ namespace RATES.Forms
             SetAllMenuUnVisible();
             try
             {
-                Personnel pc = (Personnel)Client.LogedUser;
+                Personnel pc = Client.LogedUser;
                 rTab_ACC.Visible = pc.Access().ACC_Menu;
                 rTab_ORG.Visible = pc.Access().ORG_Menu;
                 rTab_REQ.Visible = pc.Access().Requests_Menu;
@@ -460,11 +460,11 @@ namespace RATES.Forms
                     foreach (string ControlFullControlKey in LoadFULLEnNamesOnlyForLogedUser)
                         SetFieldEnableOrVisible(false, ControlFullControlKey);
                 }
-                catch (Exception err23) 
+                catch (Exception err) 
                 {
                     SetAllMenuUnVisible(); //برای اینکه اگر خطایی روی داد دسترسیهای فعال نشود
                     CallSendError("به دليل خطاي به وجود آمده، دسترسي شما به منوهاي برنامه مسدود شده است، لطفا با خروج و ورود به برنامه، مجددا سعي کنيد" + 
-                        Environment.NewLine + err23.Message);
+                        Environment.NewLine + err.Message);
                 }
 
                 // Runs after the name-based pass, so it can disable more credit-report items.
@@ -489,7 +489,7 @@ namespace RATES.Forms
         }
         private Personnel LogedUser()
         {
-            return Client.LogedUser as Personnel;
+            return Client.LogedUser;
         }
         #endregion Access
 
@@ -683,10 +683,10 @@ namespace RATES.Forms
 
         void _UC_AST_CardsReport_Disposed(object sender, EventArgs e)
         {
-            RATES.UI.AST.Controls.UC_AST_CardsReport controL = sender as RATES.UI.AST.Controls.UC_AST_CardsReport;
+            RATES.UI.AST.Controls.UC_AST_CardsReport report = sender as RATES.UI.AST.Controls.UC_AST_CardsReport;
             if (sender == null)
                 return;
-            UC_AST_CardsReportList().Remove(controL.TypeOfData());
+            UC_AST_CardsReportList().Remove(report.TypeOfData());
         }
 
         /// <summary>

@@ -789,9 +789,9 @@ namespace RATES.Forms
                     // The result is read as a count of slips that got a voucher. With 1 the
                     // singular message is shown, with 3 the message reads "3" slips, and with 0 or
                     // less the user is told nothing was ready.
-                    var x = ExportArticle.CheckAndCreateExportDocs(Client.LogedUserT3Id, Client.IDofLogedUser);
-                    if (x == 1) CallSendMessage("يک حواله ي آماده ثبت سند وجود داشت و سند آن صادر گرديد.");
-                    else if (x > 1) CallSendMessage("تعداد " + x + " حواله ي آماده ثبت سند وجود داشت و سند آنها صادر شد.");
+                    var docCount = ExportArticle.CheckAndCreateExportDocs(Client.LogedUserT3Id, Client.IDofLogedUser);
+                    if (docCount == 1) CallSendMessage("يک حواله ي آماده ثبت سند وجود داشت و سند آن صادر گرديد.");
+                    else if (docCount > 1) CallSendMessage("تعداد " + docCount + " حواله ي آماده ثبت سند وجود داشت و سند آنها صادر شد.");
                     else CallSendMessage("حواله اي جهت ثبت سند وجود ندارد. مطمئن شويد، رسيد کالاهايي که از آنها حواله صادر شده است، داراي سند معتبر هستند.");
                 }
                 catch (Exception ex)
