@@ -26,7 +26,7 @@ namespace Tests
                     "ni_GPRS_GoodsImportK10", "UC_STK_ImportGoods",
                     "ni_GPRS_GoodsImportK11", "UC_STK_ImportGoods");
                 var purchase = MainWindow.Opens<UC_STK_ImportGoods>(f, "ni_GPRS_GoodsImportK0");
-                Assert.Equal("رسيد - " + TestData.StockName + " - نوع " + ImportKind.InitalGoods.Id, purchase.LableText);
+                Assert.Equal("رسيد - " + TestData.StockName + " - نوع " + ImportKind.InitialGoods.Id, purchase.LableText);
                 MainWindow.Run(f, "ni_GPRS_GoodsImportK1");
                 Assert.Same(purchase, MainWindow.Opens<UC_STK_ImportGoods>(f, "ni_GPRS_GoodsImportK0"));
 

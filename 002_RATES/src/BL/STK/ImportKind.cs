@@ -41,8 +41,6 @@ namespace RATES.BL.STK
         public static readonly ImportKind ArticleFirstAmount20 = RecievedFromOtherT3;
         /// <summary>The same kind as ReturnGoods (goods coming back from an issue).</summary>
         public static readonly ImportKind BargasthayeAzMojoodi = ReturnGoods;
-        /// <summary>The same kind as InitialGoods (the receipt of a stock's initial goods).</summary>
-        public static readonly ImportKind InitalGoods = InitialGoods;
 
         private ImportKind(byte id)
         {
