@@ -36,18 +36,18 @@ namespace RATES.Forms
 
             if (report.DialogResult == DialogResult.Abort)
             {
-                List<RATES.BL.AST.AST_CardRPTBase> GoodForEdit = report.SelectedDatdForEdit();
-                if (GoodForEdit != null && GoodForEdit.Count > 0)
+                List<RATES.BL.AST.AST_CardRPTBase> cardsForEdit = report.SelectedDatdForEdit();
+                if (cardsForEdit != null && cardsForEdit.Count > 0)
                 {
                     StopWaitCu();
                     try
                     {
-                        var UC_AST_GenerlAmorRe = new RATES.UI.AST.Controls.UC_AST_CardsReport(RATES.UI.AST.Controls.UC_AST_CardsReport.CardsListType.dividedCardsReport);
-                        mainController1.ActiveBaseControl(UC_AST_GenerlAmorRe);
-                        UC_AST_GenerlAmorRe.OpenDocCalled += _UC_AST_CardsReport_EV_ClosingReporter;
-                        UC_AST_GenerlAmorRe.StartWaitForm();
-                        UC_AST_GenerlAmorRe.AddToDataSource(GoodForEdit);
-                        UC_AST_GenerlAmorRe.StopWaitForm();
+                        var cardsReport = new RATES.UI.AST.Controls.UC_AST_CardsReport(RATES.UI.AST.Controls.UC_AST_CardsReport.CardsListType.dividedCardsReport);
+                        mainController1.ActiveBaseControl(cardsReport);
+                        cardsReport.OpenDocCalled += _UC_AST_CardsReport_EV_ClosingReporter;
+                        cardsReport.StartWaitForm();
+                        cardsReport.AddToDataSource(cardsForEdit);
+                        cardsReport.StopWaitForm();
 
                         StopWaitCu();
                     }
@@ -336,7 +336,7 @@ namespace RATES.Forms
         }
         private void Acc_AUD_Remind()
         {
-            mainController1.ActiveBaseControl(((new UI.ACC.Controls.UC_ACC_AUD_RPT_Remind())));
+            mainController1.ActiveBaseControl(new UI.ACC.Controls.UC_ACC_AUD_RPT_Remind());
         }
 
 
@@ -346,7 +346,7 @@ namespace RATES.Forms
         }
         private void ACC_RPT_AUD_Turnover()
         {
-            mainController1.ActiveBaseControl(((new UI.ACC.Controls.UC_ACC_AUD_RPT_Turnover())));
+            mainController1.ActiveBaseControl(new UI.ACC.Controls.UC_ACC_AUD_RPT_Turnover());
         }
 
         private void ni_ACC_AccrualT1_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -384,7 +384,6 @@ namespace RATES.Forms
             try
             {
                 StartWaitForm();
-                RATES.BL.RatesPlusSettings ratesPlusSetting = new RATES.BL.RatesPlusSettings();
                 RATES.BL.RatesPlusSettings ratesPlusSettings = RATES.BL.RatesPlusSettings.Load(RATES.BL.Helper.SMFS.Client.LogedUser.Id);
                 List<RATES.BL.DetailedAccountTransfer> ratesDetailedAccounts = RATES.BL.DetailedAccountTransfer.Load(RATES.BL.Helper.SMFS.Client.LogedUserT3Id);
                 if (ratesDetailedAccounts.Count == 0)
@@ -404,9 +403,7 @@ namespace RATES.Forms
                 using (WebClient webClient = new WebClient())
                 foreach (RATES.BL.DetailedAccountTransfer rd in ratesDetailedAccounts)
                 {
-                    var encoding = Encoding.UTF8;
-                    byte[] responseData = webClient.DownloadData("http://" + serverAddresAPI + "/Api/Accounting/ratesDetailedAccount/AddRatesDetailedAccountTemp?connectionString=" + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char+ "&ratesId=" + rd.RatesId + "&code=" + Uri.EscapeDataString(rd.Code) + "&name=" + Uri.EscapeDataString(rd.Name)  + "&t3code=" + Uri.EscapeDataString(rd.T3Code) +  "&level=" + rd.Level + "&type=" + rd.Type + "&fullcode=" + Uri.EscapeDataString(rd.Fullcode) + "&tenDigitcode=" + Uri.EscapeDataString(rd.TenDigitcode));
-                    var s = encoding.GetString(responseData);
+                    webClient.DownloadData("http://" + serverAddresAPI + "/Api/Accounting/ratesDetailedAccount/AddRatesDetailedAccountTemp?connectionString=" + RATES.BL.Helper.SMFS.Client.CurrenClientYear4Char+ "&ratesId=" + rd.RatesId + "&code=" + Uri.EscapeDataString(rd.Code) + "&name=" + Uri.EscapeDataString(rd.Name)  + "&t3code=" + Uri.EscapeDataString(rd.T3Code) +  "&level=" + rd.Level + "&type=" + rd.Type + "&fullcode=" + Uri.EscapeDataString(rd.Fullcode) + "&tenDigitcode=" + Uri.EscapeDataString(rd.TenDigitcode));
                 }
                 StopWaitForm();
                 CallSendMessage ("با موفقيت انجام شد");
@@ -423,11 +420,11 @@ namespace RATES.Forms
         }
         private void ni_ACC_RPT_ANALYSIS_ALLCostPercent_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_CODEPercent uC_ACC_RPT_ANALYSIS_Amoozesh = null;
+            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_CODEPercent uC_ACC_RPT_ANALYSIS_CODEPercent = null;
             StartWaitCu();
             try
             {
-                uC_ACC_RPT_ANALYSIS_Amoozesh = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_CODEPercent();
+                uC_ACC_RPT_ANALYSIS_CODEPercent = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_CODEPercent();
             }
             catch (Exception ex)
             {
@@ -435,10 +432,10 @@ namespace RATES.Forms
                 CallSendError(ex.Message);
             }
             StopWaitCu();
-            if (uC_ACC_RPT_ANALYSIS_Amoozesh == null)
+            if (uC_ACC_RPT_ANALYSIS_CODEPercent == null)
                 return;
 
-            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_Amoozesh);
+            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_CODEPercent);
 
         }
         private void ni_ACC_RPT_ANALYSIS_Amoozesh_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -463,11 +460,11 @@ namespace RATES.Forms
         }
         private void ni_ACC_RPT_ANALYSIS_AP_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_AP uC_ACC_RPT_ANALYSIS_Amoozesh = null;
+            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_AP uC_ACC_RPT_ANALYSIS_AP = null;
             StartWaitCu();
             try
             {
-                uC_ACC_RPT_ANALYSIS_Amoozesh = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_AP();
+                uC_ACC_RPT_ANALYSIS_AP = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_AP();
             }
             catch (Exception ex)
             {
@@ -475,10 +472,10 @@ namespace RATES.Forms
                 CallSendError(ex.Message);
             }
             StopWaitCu();
-            if (uC_ACC_RPT_ANALYSIS_Amoozesh == null)
+            if (uC_ACC_RPT_ANALYSIS_AP == null)
                 return;
 
-            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_Amoozesh);
+            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_AP);
 
         }
         private void ni_ACC_RPT_ANALYSIS_APSDetail_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -565,11 +562,11 @@ namespace RATES.Forms
         }
         private void ni_ACC_RPT_ANALYSIS_ETSDetail_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_ETSDetail uC_ACC_RPT_ANALYSIS_APSDetail = null;
+            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_ETSDetail uC_ACC_RPT_ANALYSIS_ETSDetail = null;
             StartWaitCu();
             try
             {
-                uC_ACC_RPT_ANALYSIS_APSDetail = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_ETSDetail();
+                uC_ACC_RPT_ANALYSIS_ETSDetail = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_ETSDetail();
             }
             catch (Exception ex)
             {
@@ -577,19 +574,19 @@ namespace RATES.Forms
                 CallSendError(ex.Message);
             }
             StopWaitCu();
-            if (uC_ACC_RPT_ANALYSIS_APSDetail == null)
+            if (uC_ACC_RPT_ANALYSIS_ETSDetail == null)
                 return;
 
-            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_APSDetail);
+            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_ETSDetail);
 
         }
         private void ni_ACC_RPT_ANALYSIS_SDG_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_SDG uC_ACC_RPT_ANALYSIS_APS = null;
+            UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_SDG uC_ACC_RPT_ANALYSIS_SDG = null;
             StartWaitCu();
             try
             {
-                uC_ACC_RPT_ANALYSIS_APS = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_SDG();
+                uC_ACC_RPT_ANALYSIS_SDG = new UI.ACC.Controls.UC_ACC_RPT_ANALYSIS_SDG();
             }
             catch (Exception ex)
             {
@@ -597,10 +594,10 @@ namespace RATES.Forms
                 CallSendError(ex.Message);
             }
             StopWaitCu();
-            if (uC_ACC_RPT_ANALYSIS_APS == null)
+            if (uC_ACC_RPT_ANALYSIS_SDG == null)
                 return;
 
-            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_APS);
+            mainController1.ActiveBaseControl(uC_ACC_RPT_ANALYSIS_SDG);
 
         }
         private void ni_ACC_SavedVahedDocs_LinkClicked(object sender, NavBarLinkEventArgs e)
@@ -704,8 +701,7 @@ namespace RATES.Forms
                 using (Stream data = response.GetResponseStream())
                 {
                     StreamReader sr = new StreamReader(data, Encoding.UTF8);
-                    string strResult = sr.ReadToEnd();
-                    responseText = strResult;
+                    responseText = sr.ReadToEnd();
                 }
             }
             return responseText;

@@ -23,7 +23,7 @@ namespace RATES.Forms
             if (_UC_AST_CARDS_SetadCardsAmorReportConrol == null)
             {
                 _UC_AST_CARDS_SetadCardsAmorReportConrol = new UI.AST.Controls.UC_AST_CardsAmorByYearReport(type);
-                _UC_AST_CARDS_SetadCardsAmorReportConrol.Disposed += this._UC_AST_CARDS_CardsAmorReportControl_Disposed;
+                _UC_AST_CARDS_SetadCardsAmorReportConrol.Disposed += this._UC_AST_CARDS_SetadCardsAmorReportConrol_Disposed;
             }
             return _UC_AST_CARDS_SetadCardsAmorReportConrol;
         }
@@ -76,9 +76,8 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                // The creator takes the logged-in user cast to T3. If that user is not a T3, the
-                // "as" cast passes null rather than throwing.
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                // The creator takes the logged-in user's T3.
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -107,7 +106,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -133,7 +132,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -162,7 +161,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -190,7 +189,7 @@ namespace RATES.Forms
             {
                 // Code here is a comma-separated list of several codes at Total level, not a
                 // single code. The other handlers pass a single code or a list in the same format.
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -215,7 +214,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -240,7 +239,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),
@@ -266,7 +265,7 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3 as BL.ORG.T3)
+                UI.ACC.RPT.Design.RptBalanceHelper.CreateBalnaceReport(this, new BL.RPT.ACC.ACCBalanceCreator(BL.Helper.SMFS.Client.LogedUserT3)
                 {
                     ShowByGrd = true,
                     ReportType = (byte)(BL.RPT.ACC.ACCBalanceCreator.BFSReports.BankValueT1),

@@ -22,7 +22,7 @@ namespace RATES.Forms
 {
     /// <summary>
     /// The main window's handlers that its designer code wires, and the screen getters and show
-    /// methods its handlers call, in the pattern of the other pieces.
+    /// methods its handlers call, in the pattern of the other parts of this class.
     /// </summary>
     public partial class frmMain : BaseForm
     {

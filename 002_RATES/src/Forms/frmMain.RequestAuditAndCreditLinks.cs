@@ -32,7 +32,6 @@ using RATES;
 using RATES.UI.ACC.FORMS;
 using RATES.UI.ACC.RPT.Controls;
 using RATES.UI.ACC.RPT.Design;
-using RATES.UI.AST.Forms;
 using RATES.UI.ACC.DESIGN;
 using RATES.UI.BGT.Controls;
 using RATES.UI.BGT.Frms;
@@ -414,9 +413,8 @@ namespace RATES.Forms
             StartWaitCu();
             try
             {
-                // The balance report is built for the logged-in user's T3. The cast gives null if
-                // that user object is not a RATES.BL.ORG.T3.
-                ACCBalanceCreator b = new ACCBalanceCreator(RATES.BL.Helper.SMFS.Client.LogedUserT3 as RATES.BL.ORG.T3);
+                // The balance report is built for the logged-in user's T3.
+                ACCBalanceCreator b = new ACCBalanceCreator(RATES.BL.Helper.SMFS.Client.LogedUserT3);
                 // Clevel, NT1 and NEachDoc must be set before CreateBalnaceReport is called,
                 // because the report is built from these settings.
                 b.Clevel = 3;
@@ -862,8 +860,7 @@ namespace RATES.Forms
                     {
                         // The loop stops right after Remove, so enumeration never continues over a
                         // list that has just changed.
-                        if (ListOfOpenAllDocs().Remove(Form))
-                            break;
+                        ListOfOpenAllDocs().Remove(Form);
                         break;
                     }
                 }
@@ -884,8 +881,7 @@ namespace RATES.Forms
                 {
                     if (Form == item)
                     {
-                        if (ListOfOpenDocsCRDT().Remove(Form))
-                            break;
+                        ListOfOpenDocsCRDT().Remove(Form);
                         break;
                     }
                 }
@@ -966,7 +962,7 @@ namespace RATES.Forms
         private void _UC_AST_CARDS_CardsAmorReportConrol_Disposed(object sender, EventArgs e)
             => _UC_AST_CARDS_CardsAmorReportConrol = null;
 
-        private void _UC_AST_CARDS_CardsAmorReportControl_Disposed(object sender, EventArgs e)
+        private void _UC_AST_CARDS_SetadCardsAmorReportConrol_Disposed(object sender, EventArgs e)
             => _UC_AST_CARDS_SetadCardsAmorReportConrol = null;
 
         private void _UC_AST_CardsHistoryReport_Disposed(object sender, EventArgs e)

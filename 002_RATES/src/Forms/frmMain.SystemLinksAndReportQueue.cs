@@ -337,7 +337,7 @@ namespace RATES.Forms
         
         private void nv_ACC_DocExtra_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            if ((!nv_ACC_DocExtra.Enabled) || (!nv_ACC_DocExtra.Enabled))
+            if (!nv_ACC_DocExtra.Enabled)
                 return;
             nv_ACC_DocExtra.Enabled = false;
             StartWaitCu();
@@ -438,14 +438,11 @@ namespace RATES.Forms
             {
                 // The daily book report is built at level 3, with per-document and per-row
                 // breakdowns turned off.
-                ACCBalanceCreator creator = new ACCBalanceCreator(SMFS.Client.LogedUserT3 as T3);
-                {
-                    var withBlock = creator;
-                    withBlock.Clevel = (byte)3;
-                    withBlock.NDayBook = true;
-                    withBlock.NEachDoc = false;
-                    withBlock.NEachRow = false;
-                }
+                ACCBalanceCreator creator = new ACCBalanceCreator(SMFS.Client.LogedUserT3);
+                creator.Clevel = 3;
+                creator.NDayBook = true;
+                creator.NEachDoc = false;
+                creator.NEachRow = false;
                 RptBalanceHelper.CreateBalnaceReport(this, creator);
             }
             catch (Exception ex)
@@ -482,7 +479,7 @@ namespace RATES.Forms
             base.StartWaitCu();
             try
             {
-                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(SMFS.Client.LogedUserT3 as T3) {IsMonthDocReport = true});
+                RptBalanceHelper.CreateBalnaceReport(this, new ACCBalanceCreator(SMFS.Client.LogedUserT3) {IsMonthDocReport = true});
             }
             catch (Exception ex)
             {
@@ -501,13 +498,10 @@ namespace RATES.Forms
             try
             {
                 // The shared-T1 report is built at level 3 with a per-document breakdown.
-                ACCBalanceCreator creator = new ACCBalanceCreator(SMFS.Client.LogedUserT3 as T3);
-                {
-                    var withBlock = creator;
-                    withBlock.Clevel = (byte)3;
-                    withBlock.NT1 = true;
-                    withBlock.NEachDoc = true;
-                }
+                ACCBalanceCreator creator = new ACCBalanceCreator(SMFS.Client.LogedUserT3);
+                creator.Clevel = 3;
+                creator.NT1 = true;
+                creator.NEachDoc = true;
                 RptBalanceHelper.CreateBalnaceReport(this, creator);
             }
             catch (Exception ex)
@@ -700,7 +694,6 @@ namespace RATES.Forms
                             method = null;
                             break;
                     }
-                    System.Reflection.MethodInfo ReporterClass = method;
                     string ReportWithOutDoc = "withOutDocs";
                     // Parameters is parsed by position. Each flag is the single character at a
                     // fixed offset after its keyword: 11 after "withOutDocs", 7 after "WithDoc"
@@ -732,7 +725,7 @@ namespace RATES.Forms
                     // called.
                     object[] Params = new object[] {(info.Parameters.Substring(ReportWithOutDocIndex + 11, 1) == "1"), (NotManageReportWith == "1"), (HasChilderen == "1"), Convert.ToInt32(OrgMaster), CartNo, null, info.Type, info.Id, info.HyperLink, info.Year, true};
                     // The first argument to Invoke is null because the target method is static.
-                    object html = ReporterClass.Invoke(null, Params);
+                    object html = method.Invoke(null, Params);
                     if (html != null)
                     {
                         // On success the entry is marked Builded, stamped with the server date,
@@ -862,7 +855,7 @@ namespace RATES.Forms
                 // Loads this user's entries in the unit's queue. If there are none, the timer
                 // stops. If any entry anywhere is in the rebuild state, building is deferred and
                 // the timer is pushed to a one-hour interval.
-                List<ReportBuilder> result = ReportBuilder.Load(SMFS.Client.LogedUser.T3Id, ((IBaseObject)SMFS.Client.LogedUser).Id, 1);
+                List<ReportBuilder> result = ReportBuilder.Load(SMFS.Client.LogedUser.T3Id, SMFS.Client.LogedUser.Id, 1);
                 if (result.Count == 0)
                 {
                     t_Report.Stop();
@@ -893,8 +886,8 @@ namespace RATES.Forms
                 HSDate Date = SMFS.APSServerDate;
                 // 300 hours is 12.5 days. Both this check and the day-of-month check use the local
                 // clock, while the hour and Friday checks use server time.
-                bool addcond = (WinDate.Miladi - StartFromTime).TotalHours > 300;
-                if ((!addcond) && Date.Hour == 5)
+                bool mustExit = (WinDate.Miladi - StartFromTime).TotalHours > 300;
+                if ((!mustExit) && Date.Hour == 5)
                 {
                     // The timer is stopped before the work so a slow delete cannot overlap the
                     // next tick. It is restarted only on paths that do not end the process. After
@@ -920,7 +913,7 @@ namespace RATES.Forms
                         bool r = (Day == 1) || (Day == 10) || ((Day == 20));
                         if (r)
                         {
-                            addcond = true;
+                            mustExit = true;
                         }
                         else
                         {
@@ -928,7 +921,7 @@ namespace RATES.Forms
                         }
                     }
                 }
-                if (addcond)
+                if (mustExit)
                 {
                     try
                     {
