@@ -25,18 +25,18 @@ namespace RATES.UI.STK.Forms
         /// <summary>Lists all the unit's receipts and issues.</summary>
         public static void ShowListForPrint(Form owner)
         {
-            int t3 = SMFS.Client.LogedUserT3Id;
-            Show(owner, "ليست رسيد /حواله", ImportExportListForPrint.LoadImports(t3, false), ImportExportListForPrint.LoadExports(t3, false));
+            int t3Id = SMFS.Client.LogedUserT3Id;
+            Show(owner, "ليست رسيد /حواله", ImportExportListForPrint.LoadImports(t3Id, false), ImportExportListForPrint.LoadExports(t3Id, false));
         }
 
         public static void ShowListForPrint(Form owner, FormType type)
         {
-            int t3 = SMFS.Client.LogedUserT3Id;
+            int t3Id = SMFS.Client.LogedUserT3Id;
             var none = new List<ImportExportListForPrint>();
             if (type == FormType.PreImportList)
-                Show(owner, "رسيدهاي تاييد نشده", ImportExportListForPrint.LoadImports(t3, true), none);
+                Show(owner, "رسيدهاي تاييد نشده", ImportExportListForPrint.LoadImports(t3Id, true), none);
             else
-                Show(owner, "حواله هاي تاييد نشده", none, ImportExportListForPrint.LoadExports(t3, true));
+                Show(owner, "حواله هاي تاييد نشده", none, ImportExportListForPrint.LoadExports(t3Id, true));
         }
 
         static void Show(Form owner, string caption, List<ImportExportListForPrint> imports, List<ImportExportListForPrint> exports)

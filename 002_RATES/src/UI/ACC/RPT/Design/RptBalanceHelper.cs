@@ -49,8 +49,7 @@ namespace RATES.UI.ACC.RPT.Design
         /// <summary>The list of the accounts of the logged user's unit.</summary>
         public static void CreateCodesReport(Form owner)
         {
-            var t3 = SMFS.Client.LogedUserT3;
-            Show("فهرست حساب ها - " + t3.Name, new List<string>());
+            Show("فهرست حساب ها - " + SMFS.Client.LogedUserT3.Name, new List<string>());
         }
 
         static void Show(string caption, List<string> lines)
