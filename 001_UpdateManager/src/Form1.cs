@@ -19,20 +19,19 @@ namespace UpdateManager
         private void Form1_Load(object sender, EventArgs e)
         {
             //Get RateSign Service Process Path
-            string RateSignServiceExePath = GetAPSPath();
-            if (RateSignServiceExePath == String.Empty)
+            string RateSignServiceFolder = GetAPSPath();
+            if (RateSignServiceFolder == String.Empty)
             {
                 MessageBox.Show(this, "امكان اجراي نرم افزار به روز رسان وجود ندارد");
                 Close();
                 return;
             }
             //پيدا كردن مسيرها
-            string strRateSignPath = RateSignServiceExePath + @"\Config";
             // The service path already ends in a backslash, so C:\Svc\ gives C:\Svc\Update Files
             // To 5019\.
-            string TempPath = string.Format(@"{0}Update Files To {1}\", RateSignServiceExePath, "5019");
-            string TempUserFilePath = TempPath + @"\Config";
-            string updateSourceFile = TempPath + @"\UP\";
+            string TempPath = string.Format(@"{0}Update Files To {1}\", RateSignServiceFolder, "5019");
+            string TempUserFolder = TempPath + @"\Config";
+            string updateSourceFolder = TempPath + @"\UP\";
             //Delete old Update File
             try
             {
@@ -49,8 +48,8 @@ namespace UpdateManager
             {
                 //Create New Update File
                 if (!Directory.Exists(TempPath)) Directory.CreateDirectory(TempPath);
-                if (!Directory.Exists(TempUserFilePath)) Directory.CreateDirectory(TempUserFilePath);
-                if (!Directory.Exists(updateSourceFile)) Directory.CreateDirectory(updateSourceFile);
+                if (!Directory.Exists(TempUserFolder)) Directory.CreateDirectory(TempUserFolder);
+                if (!Directory.Exists(updateSourceFolder)) Directory.CreateDirectory(updateSourceFolder);
             }
             catch (Exception ex)
             {
@@ -65,7 +64,7 @@ namespace UpdateManager
             try
             {
                 //Copy Updater Core
-                WriteFileBytes(RateSignServiceExePath + "UpdaterCore.exe", Resources.UpdaterCore);
+                WriteFileBytes(RateSignServiceFolder + "UpdaterCore.exe", Resources.UpdaterCore);
             }
             catch (Exception ex)
             {
@@ -76,7 +75,7 @@ namespace UpdateManager
             try
             {
                 //run Updater Core
-                Process p = Process.Start(RateSignServiceExePath + "UpdaterCore.exe");
+                Process p = Process.Start(RateSignServiceFolder + "UpdaterCore.exe");
                 Application.DoEvents();
                 Thread.Sleep(100);
                 // Polls every 100 ms and pumps messages, so the form keeps repainting while the
@@ -101,7 +100,7 @@ namespace UpdateManager
         /// Writes to a temp file first, then moves it into place. File.Move throws when the target
         /// already exists, so the fallback copy overwrites it and the temp file is deleted.
         /// </summary>
-        private static void WriteFileBytes(string nampathandNamee, Byte[] data)
+        private static void WriteFileBytes(string pathAndName, Byte[] data)
         {
             string s = Path.GetTempFileName();
             File.WriteAllBytes(s, data);
@@ -111,12 +110,12 @@ namespace UpdateManager
             try
             {
                 Application.DoEvents();
-                File.Move(s, nampathandNamee);
+                File.Move(s, pathAndName);
                 Application.DoEvents();
             }
             catch
             {
-                File.Copy(s, nampathandNamee, true);
+                File.Copy(s, pathAndName, true);
                 File.Delete(s);
                 Application.DoEvents();
             }

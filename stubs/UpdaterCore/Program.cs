@@ -1,6 +1,6 @@
-// Stand-in for the maker's update core (UpdaterCore.exe). The real core is not in the first
-// commit; UpdateManager embeds this program's bytes as its UpdaterCore resource, writes them into
-// the service folder and runs them. This stand-in only reports where it runs and exits.
+// Stand-in for the maker's update core (UpdaterCore.exe). The real core is not part of this
+// tree; UpdateManager embeds this program's bytes as its UpdaterCore resource, writes them into
+// the service folder and runs them. This stand-in only says that nothing was updated, and exits.
 using System;
 
 namespace UpdaterCore
